@@ -1222,11 +1222,11 @@ namespace FAXLib {
         }
 
         /// <summary>
-        /// Runs the class's Finalize cleanup directly rather than waiting for the garbage
+        /// Runs the cleanup that the finalizer runs directly rather than waiting for the garbage
         /// collector.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            Cleanup();
             // After the cleanup has run, this tells the collector not to call the finalizer again
             // for this object.
             System.GC.SuppressFinalize(this);

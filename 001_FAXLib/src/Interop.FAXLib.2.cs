@@ -24,6 +24,88 @@ namespace FAXLib
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class FAXClass : FAXLib._DFAX, FAXLib.FAX, FAXLib._DFAXEvents_Event
     {
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        public virtual extern string FaxFileName { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        public virtual extern string LocalID { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        public virtual extern short Rings { get; set; }
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        public virtual extern bool ToneDial { get; set; }
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        public virtual extern string PageFileName { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        public virtual extern int FaxError { get; set; }
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        public virtual extern int HeaderHeight { get; set; }
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        public virtual extern int HeaderFontSize { get; set; }
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        public virtual extern bool GammaCfgNeeded { get; set; }
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        public virtual extern bool DisplayFaxManager { get; set; }
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        public virtual extern string FaxType { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        public virtual extern string AvailablePorts { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        public virtual extern string BrooktroutCFile { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        public virtual extern string GammaCFile { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        public virtual extern string AvailableBrooktroutChannels { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        public virtual extern string AvailableGammaChannels { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        public virtual extern string PortsOpen { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        public virtual extern string BrooktroutChannelsOpen { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        public virtual extern string GammaChannelsOpen { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
+        public virtual extern int hDIB { get; set; }
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
+        public virtual extern bool Header { get; set; }
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
+        public virtual extern int FaxCppVersion { get; set; }
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
+        public virtual extern string ClassType { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispIdAttribute(24)]
+        public virtual extern string Manufacturer { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispIdAttribute(25)]
+        public virtual extern string Model { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispIdAttribute(26)]
+        public virtual extern enumSpeakerMode SpeakerMode { get; set; }
+        [System.Runtime.InteropServices.DispIdAttribute(27)]
+        public virtual extern enumSpeakerVolume SpeakerVolume { get; set; }
+        [System.Runtime.InteropServices.DispIdAttribute(28)]
+        public virtual extern string HeaderLeft { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispIdAttribute(29)]
+        public virtual extern string HeaderCenter { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispIdAttribute(30)]
+        public virtual extern string HeaderRight { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispIdAttribute(31)]
+        public virtual extern string AvailableDialogicChannels { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispIdAttribute(32)]
+        public virtual extern string DialogicChannelsOpen { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispIdAttribute(33)]
+        public virtual extern string AvailableBicomChannels { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispIdAttribute(34)]
+        public virtual extern string BicomChannelsOpen { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispIdAttribute(35)]
+        public virtual extern string AvailableCmtrxChannels { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispIdAttribute(36)]
+        public virtual extern string CmtrxChannelsOpen { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispIdAttribute(37)]
+        public virtual extern string HeaderFaceName { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispIdAttribute(38)]
+        public virtual extern string AvailableNMSChannels { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispIdAttribute(39)]
+        public virtual extern string NMSChannelsOpen { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispIdAttribute(40)]
+        public virtual extern string NMSProtocoll { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispIdAttribute(41)]
+        public virtual extern int NMSDNISDigitNum { get; set; }
         
         /// <summary>
         /// Dispatch IDs rise by one per method in declaration order, from 42 here to 110 on the
@@ -561,5 +643,26 @@ namespace FAXLib
         [System.Runtime.InteropServices.DispIdAttribute(110)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void EnableDebugForBrooktrout(short mode);
+
+        public virtual extern event _DFAXEvents_AnswerEventHandler Answer;
+        public virtual extern event _DFAXEvents_DialEventHandler Dial;
+        public virtual extern event _DFAXEvents_RingEventHandler Ring;
+        public virtual extern event _DFAXEvents_StartReceiveEventHandler StartReceive;
+        public virtual extern event _DFAXEvents_StartSendEventHandler StartSend;
+        public virtual extern event _DFAXEvents_EndSendEventHandler EndSend;
+        public virtual extern event _DFAXEvents_EndReceiveEventHandler EndReceive;
+        public virtual extern event _DFAXEvents_TerminateEventHandler Terminate;
+        public virtual extern event _DFAXEvents_StartPageEventHandler StartPage;
+        public virtual extern event _DFAXEvents_EndPageEventHandler EndPage;
+        public virtual extern event _DFAXEvents_RemoteIDEventHandler RemoteID;
+        public virtual extern event _DFAXEvents_StartPageTapiEventHandler StartPageTapi;
+        public virtual extern event _DFAXEvents_EndPageTapiEventHandler EndPageTapi;
+        public virtual extern event _DFAXEvents_EndReceiveTapiEventHandler EndReceiveTapi;
+        public virtual extern event _DFAXEvents_EndSendTapiEventHandler EndSendTapi;
+        public virtual extern event _DFAXEvents_StartReceiveTapiEventHandler StartReceiveTapi;
+        public virtual extern event _DFAXEvents_StartSendTapiEventHandler StartSendTapi;
+        public virtual extern event _DFAXEvents_TerminateTapiEventHandler TerminateTapi;
+        public virtual extern event _DFAXEvents_IdleEventHandler Idle;
+        public virtual extern event _DFAXEvents_TerminateExtEventHandler TerminateExt;
     }
 }

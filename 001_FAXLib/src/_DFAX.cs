@@ -22,6 +22,88 @@ namespace FAXLib
     [InterfaceType(2)]
     public interface _DFAX
     {
+        [DispId(1)]
+        string FaxFileName { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(2)]
+        string LocalID { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(3)]
+        short Rings { get; set; }
+        [DispId(4)]
+        bool ToneDial { get; set; }
+        [DispId(5)]
+        string PageFileName { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(6)]
+        int FaxError { get; set; }
+        [DispId(7)]
+        int HeaderHeight { get; set; }
+        [DispId(8)]
+        int HeaderFontSize { get; set; }
+        [DispId(9)]
+        bool GammaCfgNeeded { get; set; }
+        [DispId(10)]
+        bool DisplayFaxManager { get; set; }
+        [DispId(11)]
+        string FaxType { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(12)]
+        string AvailablePorts { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(13)]
+        string BrooktroutCFile { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(14)]
+        string GammaCFile { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(15)]
+        string AvailableBrooktroutChannels { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(16)]
+        string AvailableGammaChannels { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(17)]
+        string PortsOpen { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(18)]
+        string BrooktroutChannelsOpen { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(19)]
+        string GammaChannelsOpen { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(20)]
+        int hDIB { get; set; }
+        [DispId(21)]
+        bool Header { get; set; }
+        [DispId(22)]
+        int FaxCppVersion { get; set; }
+        [DispId(23)]
+        string ClassType { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(24)]
+        string Manufacturer { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(25)]
+        string Model { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(26)]
+        enumSpeakerMode SpeakerMode { get; set; }
+        [DispId(27)]
+        enumSpeakerVolume SpeakerVolume { get; set; }
+        [DispId(28)]
+        string HeaderLeft { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(29)]
+        string HeaderCenter { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(30)]
+        string HeaderRight { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(31)]
+        string AvailableDialogicChannels { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(32)]
+        string DialogicChannelsOpen { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(33)]
+        string AvailableBicomChannels { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(34)]
+        string BicomChannelsOpen { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(35)]
+        string AvailableCmtrxChannels { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(36)]
+        string CmtrxChannelsOpen { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(37)]
+        string HeaderFaceName { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(38)]
+        string AvailableNMSChannels { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(39)]
+        string NMSChannelsOpen { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(40)]
+        string NMSProtocoll { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(41)]
+        int NMSDNISDigitNum { get; set; }
         /// <summary>
         /// Each member is bound only by its DispId, so a new member must carry an ID the component
         /// really exposes; a wrong ID fails at call time, not at compile time.

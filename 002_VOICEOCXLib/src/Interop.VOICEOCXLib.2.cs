@@ -15,6 +15,19 @@ namespace VOICEOCXLib {
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public class VoiceOCXClass : _DVoiceOCX, VoiceOCX, _DVoiceOCXEvents_Event {
         
+        [global::System.Runtime.InteropServices.DispIdAttribute(1)]
+        public virtual extern string localID { [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [global::System.Runtime.InteropServices.DispIdAttribute(2)]
+        public virtual extern bool bHeader { get; set; }
+        [global::System.Runtime.InteropServices.DispIdAttribute(3)]
+        public virtual extern short Rings { get; set; }
+        [global::System.Runtime.InteropServices.DispIdAttribute(4)]
+        public virtual extern string HeaderLeft { [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [global::System.Runtime.InteropServices.DispIdAttribute(5)]
+        public virtual extern string HeaderCenter { [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [global::System.Runtime.InteropServices.DispIdAttribute(6)]
+        public virtual extern string HeaderRight { [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        
         /// <summary>
         /// `PreserveSig` hands back the component's own return value as it is and does not turn a
         /// failure result into an exception. Every method here works this way, so callers must
@@ -159,17 +172,17 @@ namespace VOICEOCXLib {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [global::System.Runtime.InteropServices.PreserveSigAttribute()]
         [global::System.Runtime.InteropServices.DispIdAttribute(22)]
-        public virtual extern int OffHook(int ModemID);
+        extern int _DVoiceOCX.OffHook(int ModemID);
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [global::System.Runtime.InteropServices.PreserveSigAttribute()]
         [global::System.Runtime.InteropServices.DispIdAttribute(23)]
-        public virtual extern int Answer(int ModemID);
+        extern int _DVoiceOCX.Answer(int ModemID);
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [global::System.Runtime.InteropServices.PreserveSigAttribute()]
         [global::System.Runtime.InteropServices.DispIdAttribute(24)]
-        public virtual extern int HangUp(int ModemID);
+        extern int _DVoiceOCX.HangUp(int ModemID);
         
         /// <summary>
         /// This acts on the single line given by `ModemID` and returns a raw status code.
@@ -880,6 +893,52 @@ namespace VOICEOCXLib {
         [global::System.Runtime.InteropServices.PreserveSigAttribute()]
         [global::System.Runtime.InteropServices.DispIdAttribute(-552)]
         public virtual extern void AboutBox();
+
+        public virtual extern event _DVoiceOCXEvents_AnsweringMachineEventHandler AnsweringMachine;
+        public virtual extern event _DVoiceOCXEvents_CustomToneONEventHandler CustomToneON;
+        public virtual extern event _DVoiceOCXEvents_CustomToneOFFEventHandler CustomToneOFF;
+        public virtual extern event _DVoiceOCXEvents_MSIStationOnHookEventHandler MSIStationOnHook;
+        public virtual extern event _DVoiceOCXEvents_MSIStationOffHookEventHandler MSIStationOffHook;
+        public virtual extern event _DVoiceOCXEvents_MSIStationHookFlashEventHandler MSIStationHookFlash;
+        public virtual extern event _DVoiceOCXEvents_MSIRingOffHookEventHandler MSIRingOffHook;
+        public virtual extern event _DVoiceOCXEvents_MSIRingTerminatedEventHandler MSIRingTerminated;
+        public virtual extern event _DVoiceOCXEvents_MSIFirstRingEventHandler MSIFirstRing;
+        public virtual extern event _DVoiceOCXEvents_MSIRingStopEventHandler MSIRingStop;
+        public virtual extern event _DVoiceOCXEvents_MSIErrorEventHandler MSIError;
+        public virtual extern event _DVoiceOCXEvents_DTMFReceivedExt2EventHandler DTMFReceivedExt2;
+        public virtual extern event _DVoiceOCXEvents_VoicePlayFinishedExt2EventHandler VoicePlayFinishedExt2;
+        public virtual extern event _DVoiceOCXEvents_ModemErrorEventHandler ModemError;
+        public virtual extern event _DVoiceOCXEvents_ModemOKEventHandler ModemOK;
+        public virtual extern event _DVoiceOCXEvents_OffHookEventHandler OffHook;
+        public virtual extern event _DVoiceOCXEvents_OnHookEventHandler OnHook;
+        public virtual extern event _DVoiceOCXEvents_NoDialToneEventHandler NoDialTone;
+        public virtual extern event _DVoiceOCXEvents_NoCarrierEventHandler NoCarrier;
+        public virtual extern event _DVoiceOCXEvents_DTMFReceivedEventHandler DTMFReceived;
+        public virtual extern event _DVoiceOCXEvents_RingEventHandler Ring;
+        public virtual extern event _DVoiceOCXEvents_PortOpenEventHandler PortOpen;
+        public virtual extern event _DVoiceOCXEvents_VoicePlayStartedEventHandler VoicePlayStarted;
+        public virtual extern event _DVoiceOCXEvents_VoicePlayFinishedEventHandler VoicePlayFinished;
+        public virtual extern event _DVoiceOCXEvents_VoiceRecordStartedEventHandler VoiceRecordStarted;
+        public virtual extern event _DVoiceOCXEvents_VoiceRecordFinishedEventHandler VoiceRecordFinished;
+        public virtual extern event _DVoiceOCXEvents_AnswerEventHandler Answer;
+        public virtual extern event _DVoiceOCXEvents_HangUpEventHandler HangUp;
+        public virtual extern event _DVoiceOCXEvents_VoiceConnectEventHandler VoiceConnect;
+        public virtual extern event _DVoiceOCXEvents_DTMFSentEventHandler DTMFSent;
+        public virtual extern event _DVoiceOCXEvents_EndReceiveEventHandler EndReceive;
+        public virtual extern event _DVoiceOCXEvents_EndSendEventHandler EndSend;
+        public virtual extern event _DVoiceOCXEvents_FaxTerminatedEventHandler FaxTerminated;
+        public virtual extern event _DVoiceOCXEvents_StartReceiveEventHandler StartReceive;
+        public virtual extern event _DVoiceOCXEvents_StartSendEventHandler StartSend;
+        public virtual extern event _DVoiceOCXEvents_DTMFDigitEventHandler DTMFDigit;
+        public virtual extern event _DVoiceOCXEvents_ToneSentEventHandler ToneSent;
+        public virtual extern event _DVoiceOCXEvents_BusyEventHandler Busy;
+        public virtual extern event _DVoiceOCXEvents_CallingToneEventHandler CallingTone;
+        public virtual extern event _DVoiceOCXEvents_StartPageEventHandler StartPage;
+        public virtual extern event _DVoiceOCXEvents_EndPageEventHandler EndPage;
+        public virtual extern event _DVoiceOCXEvents_AnswerToneEventHandler AnswerTone;
+        public virtual extern event _DVoiceOCXEvents_NoAnswerEventHandler NoAnswer;
+        public virtual extern event _DVoiceOCXEvents_FaxReceivedEventHandler FaxReceived;
+        public virtual extern event _DVoiceOCXEvents_SITEventHandler SIT;
     }
 }
 #pragma warning restore 1591

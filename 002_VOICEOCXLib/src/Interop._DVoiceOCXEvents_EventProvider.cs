@@ -2831,9 +2831,9 @@ namespace VOICEOCXLib
         /// Unlike the add_ and remove_ methods, this takes no lock.
         /// </summary>
         public void Dispose() {
-            // Calls Finalize directly rather than waiting for the garbage collector to run it.
-            this.Finalize();
-            // Finalize has already run, so this stops the garbage collector from calling it a
+            // Runs the finalizer's cleanup directly rather than waiting for the garbage collector.
+            this.Cleanup();
+            // The cleanup has already run, so this stops the garbage collector from calling it a
             // second time for this object.
             System.GC.SuppressFinalize(this);
         }

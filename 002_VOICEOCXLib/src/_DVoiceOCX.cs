@@ -13,6 +13,19 @@ namespace VOICEOCXLib {
     [Guid("426F4283-5F31-11D1-A131-0040F614A5A0")]
     public interface _DVoiceOCX {
         
+        [DispId(1)]
+        string localID { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(2)]
+        bool bHeader { get; set; }
+        [DispId(3)]
+        short Rings { get; set; }
+        [DispId(4)]
+        string HeaderLeft { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(5)]
+        string HeaderCenter { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(6)]
+        string HeaderRight { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
         /// <summary>
         /// ModemID values returned from this call identify the modem object in every later ModemID
         /// parameter; release it with DestroyModemObject.
