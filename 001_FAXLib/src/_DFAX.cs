@@ -1,7 +1,8 @@
 /*
  * Declares the managed view of the fax component's automation interface so that .NET code can call
- * its 69 members, dispatch IDs 0x2a (42) through 110 with none skipped. Every call crosses into
- * the COM component, which holds all state; no logic runs on the managed side. Fax objects and
+ * its 41 properties, dispatch IDs 1 through 41, and its 69 methods, dispatch IDs 0x2a (42) through
+ * 110, with none skipped. Every call crosses into the COM component, which holds all state; no
+ * logic runs on the managed side. Fax objects and
  * queues travel between calls as plain int values (FaxID, QueueHandle, FaxObject), and ports are
  * named by strings marshalled as BSTRs. Because those handles are untyped ints, a queue value
  * passed where a fax ID is expected still compiles, and only the component can reject it.
