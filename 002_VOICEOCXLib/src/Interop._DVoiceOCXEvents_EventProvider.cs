@@ -2828,7 +2828,7 @@ namespace VOICEOCXLib
         }
 
         /// <summary>
-        /// Unlike the add_ and remove_ methods, this takes no lock.
+        /// The cleanup it runs takes the same lock as the add_ and remove_ methods.
         /// </summary>
         public void Dispose() {
             // Runs the finalizer's cleanup directly rather than waiting for the garbage collector.
