@@ -1,7 +1,7 @@
 /*
  * Declares the managed view of the fax component's automation interface so that .NET code can call
- * its 41 properties, dispatch IDs 1 through 41, and its 69 methods, dispatch IDs 0x2a (42) through
- * 110, with none skipped. Every call crosses into the COM component, which holds all state; no
+ * its 41 properties, dispatch IDs 1 through 41, and its 69 methods, dispatch IDs 42 through 110,
+ * with none skipped. Every call crosses into the COM component, which holds all state; no
  * logic runs on the managed side. Fax objects and
  * queues travel between calls as plain int values (FaxID, QueueHandle, FaxObject), and ports are
  * named by strings marshalled as BSTRs. Because those handles are untyped ints, a queue value
@@ -13,14 +13,13 @@ namespace FAXLib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// 0x1010 combines TypeLibTypeFlags.FDispatchable (0x1000) and FHidden (0x10); with
-    /// InterfaceType(2), InterfaceIsIDispatch, the runtime binds each call through IDispatch by its
-    /// DispId, so member order here need not match any vtable slot.
+    /// With InterfaceIsIDispatch the runtime binds each call through IDispatch by its DispId, so
+    /// member order here need not match any vtable slot.
     /// </summary>
-    [TypeLibType(0x1010)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     [ComImport]
     [Guid("2E980301-C865-11CF-BA24-444553540000")]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DFAX
     {
         [DispId(1)]
@@ -109,131 +108,127 @@ namespace FAXLib
         /// Each member is bound only by its DispId, so a new member must carry an ID the component
         /// really exposes; a wrong ID fails at call time, not at compile time.
         /// </summary>
-        [DispId(0x2a)]
+        [DispId(42)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int ClearFaxObject(int FaxID);
         /// <summary>
         /// Under dispatch marshalling the bool becomes a VARIANT_BOOL argument; the page number and
         /// type are 16-bit, so values above 32767 cannot be passed.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x2b)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(43)]
         int GetFaxPage(int FaxID, short PageNum, short Type, bool bAppend);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x2c)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(44)]
         int SetFaxPage(int FaxID, short PageNum, short Type, short ImageNum);
-        [DispId(0x2d), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(45), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int SendFaxObj(int FaxID);
         /// <summary>
         /// Dispatch passes these ten shorts by position, so swapping two arguments of the same type
         /// compiles silently and sends the wrong settings.
         /// </summary>
-        [DispId(0x2e), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(46), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int CreateFaxObject(short Type, short PageNum, short Resolution, short Width, short Length, short Compression, short Binary, short Ecm, short ColorFax, short ColorType);
         /// <summary>
         /// Takes the port by name and a short capability code; GetPortCapability below reads one
         /// back as a short, while this setter returns an int.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x2f)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(47)]
         int SetPortCapability([MarshalAs(UnmanagedType.BStr)] string Port, short Capability, short Data);
-        [DispId(0x30), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(48), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         short GetPortCapability([MarshalAs(UnmanagedType.BStr)] string Port, short Capability);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x31)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(49)]
         int EnableLog([MarshalAs(UnmanagedType.BStr)] string Port, bool bEnable);
-        /// <summary>
-        /// DispId(50) is decimal for 0x32 and keeps the sequence between 0x31 and 0x33 unbroken;
-        /// the same holds for 60, 80, 90, 100 and 110 further down.
-        /// </summary>
         [DispId(50), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void SetLogDir([MarshalAs(UnmanagedType.BStr)] string lpszLogDir);
-        [DispId(0x33), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(51), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void SetFaxObjDir([MarshalAs(UnmanagedType.BStr)] string lpszFaxDir);
         /// <summary>
         /// The returned BSTR is turned into a managed string and the native string is freed by the
         /// interop marshaller, so the caller owns only the managed copy.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x34)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(52)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetFaxCppVersionStr();
-        [DispId(0x35), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(53), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int TestModem([MarshalAs(UnmanagedType.BStr)] string Port);
         /// <summary>
         /// Setter and getter share the FaxID and ParamType pair, but Data goes in as a short while
         /// GetFaxParam returns an int.
         /// </summary>
-        [DispId(0x36), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(54), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int SetFaxParam(int FaxID, short ParamType, short Data);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x37)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(55)]
         int GetFaxParam(int FaxID, short ParamType);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x38)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(56)]
         int SetSpeakerMode([MarshalAs(UnmanagedType.BStr)] string Port, short SpkTurnOn, short SpkVolume);
-        [DispId(0x39), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(57), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int WriteFaxObject(int FaxID, [MarshalAs(UnmanagedType.BStr)] string FileName);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x3a)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(58)]
         int ReadFaxObject(int FaxID, [MarshalAs(UnmanagedType.BStr)] string FileName);
         /// <summary>
         /// Returns a short, unlike the int returned by most setters here, so result checks must use
         /// the short type.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x3b)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(59)]
         short SetPhoneNumber(int FaxID, [MarshalAs(UnmanagedType.BStr)] string PhoneNumber);
         [DispId(60), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetPhoneNumber(int FaxID);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x3d)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(61)]
         int GetPortStatus([MarshalAs(UnmanagedType.BStr)] string Port);
-        [DispId(0x3e), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(62), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int CloseAllPorts();
-        [DispId(0x3f), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(63), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int DeleteAllObjects();
         /// <summary>
         /// Port members take the port's name as a string, so each call addresses a port by that
         /// name, not by a handle; OpenPort and ClosePort have the same shape.
         /// </summary>
-        [DispId(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(64), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int OpenPort([MarshalAs(UnmanagedType.BStr)] string PortName);
-        [DispId(0x41), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(65), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int ClosePort([MarshalAs(UnmanagedType.BStr)] string PortName);
-        [DispId(0x42), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(66), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int SetRings([MarshalAs(UnmanagedType.BStr)] string PortName, short RingNumber);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x43)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(67)]
         short GetRings([MarshalAs(UnmanagedType.BStr)] string PortName);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x44)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(68)]
         int SetPortID([MarshalAs(UnmanagedType.BStr)] string PortName, [MarshalAs(UnmanagedType.BStr)] string LocalID);
-        [DispId(0x45), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(69), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetPortID([MarshalAs(UnmanagedType.BStr)] string PortName);
-        [DispId(0x46), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(70), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int Abort([MarshalAs(UnmanagedType.BStr)] string PortName);
-        [DispId(0x47), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(71), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int SendNow([MarshalAs(UnmanagedType.BStr)] string PortName, int FaxID);
         /// <summary>
         /// Both arguments are plain ints, so the compiler cannot tell which one is the fax that
         /// comes first.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x48)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(72)]
         int SetNext(int FaxID, int NextFaxID);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x49)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(73)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetDTMFDigits([MarshalAs(UnmanagedType.BStr)] string szPort);
         /// <summary>
         /// The digit count is a short but the timeout an int, so only the timeout can exceed 32767;
         /// the digits themselves come back from GetDTMFDigits as a string.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x4a)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(74)]
         short RecvDTMF([MarshalAs(UnmanagedType.BStr)] string lpPort, short nDigits, int nTimeout);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x4b)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(75)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetLastPageFile([MarshalAs(UnmanagedType.BStr)] string PortName);
         /// <summary>
         /// Takes a file name and a short type code instead of a fax handle, so it can be called
         /// without creating a fax object first.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x4c)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(76)]
         int GetNumberOfImages([MarshalAs(UnmanagedType.BStr)] string FileName, short FileType);
-        [DispId(0x4d), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(77), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int DisablePort([MarshalAs(UnmanagedType.BStr)] string PortName, bool Disabled);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x4e)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(78)]
         int IsPortDisabled([MarshalAs(UnmanagedType.BStr)] string PortName);
-        [DispId(0x4f), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(79), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int GetLastGammaStatus([MarshalAs(UnmanagedType.BStr)] string PortName);
         /// <summary>
         /// All three arguments are 32-bit ints, lpUserData included, and they go through dispatch
@@ -241,60 +236,60 @@ namespace FAXLib
         /// </summary>
         [DispId(80), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int SendFaxNowTapi(int TapiID, int FaxID, int lpUserData);
-        [DispId(0x51), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(81), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int ReceiveNowTapi(int TapiID);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x52)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(82)]
         bool IsDemoVersion();
         /// <summary>
         /// ErrorCode is passed by reference, so the caller must supply a variable, not a literal,
         /// and any value the component writes into it replaces the caller's value.
         /// </summary>
-        [DispId(0x53), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(83), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string ReturnErrorString(ref int ErrorCode);
         /// <summary>
         /// Takes the same kind of int handle that CreateFaxQueue returns, and SetAllQueues takes
         /// two such handles, send first and receive second.
         /// </summary>
-        [DispId(0x54), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(84), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int DestroyFaxQueue(int QueueHandle);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x55)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(85)]
         int SetAllQueues(int SendQueueHandle, int ReceiveQueueHandle);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x56)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(86)]
         int GetSendQueue();
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x57)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(87)]
         int GetReceiveQueue();
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x58)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(88)]
         int GetNumberOfItemsInQueue(int QueueHandle);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x59)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(89)]
         int GetFirstItem(int QueueHandle);
         [DispId(90), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int GetLastItem(int QueueHandle);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x5b)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(91)]
         int CreateFaxQueue(short QueueType);
         /// <summary>
         /// ChainInFirst and ChainInLast take the queue and then the fax object; ChainInItem adds a
         /// third int between them, and all three are easy to swap by mistake.
         /// </summary>
-        [DispId(0x5c), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(92), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int ChainInFirst(int QueueHandle, int FaxObject);
-        [DispId(0x5d), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(93), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int ChainInLast(int QueueHandle, int FaxObject);
-        [DispId(0x5e), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(94), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int ChainInItem(int QueueHandle, int BeforeItem, int FaxObject);
         /// <summary>
         /// ChainOutItem, GetPrevItem, GetNextItem and GetItemQueue take only the fax object, so any
         /// queue each one works on must come from the component's own state, not from an argument.
         /// </summary>
-        [DispId(0x5f), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(95), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int ChainOutItem(int FaxObject);
-        [DispId(0x60), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(96), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int GetPrevItem(int FaxObject);
-        [DispId(0x61), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(97), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int GetNextItem(int FaxObject);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x62)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(98)]
         int GetItemQueue(int FaxObject);
-        [DispId(0x63), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(99), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int GetNextFax(int FaxID);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(100)]
         int GetNumberOfLicensedPorts();
@@ -302,38 +297,38 @@ namespace FAXLib
         /// Runs as a dispatch call into the component like every other member, not as Thread.Sleep,
         /// and returns nothing.
         /// </summary>
-        [DispId(0x65), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(101), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Sleep(int nMilliseconds);
-        [DispId(0x66), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(102), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int DetectDialTone([MarshalAs(UnmanagedType.BStr)] string Port);
         /// <summary>
         /// Getter and setter take the index in different places: here it is the only argument,
         /// while SetSetupString and SetResetString take the string first and the index second.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x67)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(103)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetSetupString(short index);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x68)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(104)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetResetString(short index);
-        [DispId(0x69), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(105), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         short SetSetupString([MarshalAs(UnmanagedType.BStr)] string SetupStr, short index);
-        [DispId(0x6a), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(106), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         short SetResetString([MarshalAs(UnmanagedType.BStr)] string ResetStr, short index);
         /// <summary>
         /// Returns a short, like SetPhoneNumber; GetUserString reads the text back for the same
         /// FaxID as a managed string.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x6b)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(107)]
         short SetUserString(int FaxID, [MarshalAs(UnmanagedType.BStr)] string UserString);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x6c)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(108)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetUserString(int FaxID);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x6d)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(109)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetLongName(short index);
         /// <summary>
-        /// Last member, DispId 110 (0x6e), closing the contiguous range; its mode is a short and it
+        /// Last member, DispId 110, closing the contiguous range; its mode is a short and it
         /// returns nothing.
         /// </summary>
         [DispId(110), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

@@ -51,10 +51,10 @@ namespace FAXLib
         [DispId(15), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void EndSendTapi(int TapiID, int FaxID);
         /// <summary>
-        /// DispIds are mixed decimal and hex; 0x13 is 19. The full set covers 1 through 20 with no
-        /// gaps or repeats, and a new DispId must not collide with any of them.
+        /// The DispIds cover 1 through 20 with no gaps or repeats, and a new DispId must not collide
+        /// with any of them.
         /// </summary>
-        [DispId(0x13), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(19), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Idle([In, MarshalAs(UnmanagedType.BStr)] string Port);
         [DispId(11), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void RemoteID([In, MarshalAs(UnmanagedType.BStr)] string Port, [In, MarshalAs(UnmanagedType.BStr)] string RemoteID);
@@ -66,11 +66,11 @@ namespace FAXLib
         void StartPageTapi(int TapiID, int lPageNumber);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(4)]
         void StartReceive([In, MarshalAs(UnmanagedType.BStr)] string PortName);
-        [DispId(0x10), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(16), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void StartReceiveTapi(int TapiID);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(5)]
         void StartSend([In, MarshalAs(UnmanagedType.BStr)] string PortName);
-        [DispId(0x11), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(17), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void StartSendTapi(int TapiID);
         /// <summary>
         /// Terminate reports the line status, pages handled, connect time and two caller-supplied
@@ -90,7 +90,7 @@ namespace FAXLib
         /// The TapiID form of termination drops the szDID and szDTMF strings and keeps only the
         /// numeric fields.
         /// </summary>
-        [DispId(0x12), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(18), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void TerminateTapi(int TapiID, int lStatus, short sPageNo, int ConnectTime);
     }
 
