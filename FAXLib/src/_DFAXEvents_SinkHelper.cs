@@ -68,129 +68,129 @@ namespace FAXLib
 		/// </summary>
 		public int m_dwCookie;
 
-		public void Answer([In][MarshalAs(UnmanagedType.BStr)] string TSID)
+		public void Answer([In][MarshalAs(UnmanagedType.BStr)] string Port)
 		{
 			// Testing for null first means an event with no handler is ignored instead of raising
 			// NullReferenceException, and any exception a handler throws leaves this method to its
 			// caller.
-			if (m_AnswerDelegate != null) m_AnswerDelegate.Invoke(TSID);
+			if (m_AnswerDelegate != null) m_AnswerDelegate.Invoke(Port);
 		}
 
-		public void Dial([In][MarshalAs(UnmanagedType.BStr)] string TSID)
+		public void Dial([In][MarshalAs(UnmanagedType.BStr)] string PortName)
 		{
-			if (m_DialDelegate != null) m_DialDelegate.Invoke(TSID);
+			if (m_DialDelegate != null) m_DialDelegate.Invoke(PortName);
 		}
 
-		public void Ring([In][MarshalAs(UnmanagedType.BStr)] string CSID)
+		public void Ring([In][MarshalAs(UnmanagedType.BStr)] string PortName)
 		{
-			if (m_RingDelegate != null) m_RingDelegate.Invoke(CSID);
+			if (m_RingDelegate != null) m_RingDelegate.Invoke(PortName);
 		}
 
-		public void StartReceive([In][MarshalAs(UnmanagedType.BStr)] string TSID)
+		public void StartReceive([In][MarshalAs(UnmanagedType.BStr)] string PortName)
 		{
-			if (m_StartReceiveDelegate != null) m_StartReceiveDelegate.Invoke(TSID);
+			if (m_StartReceiveDelegate != null) m_StartReceiveDelegate.Invoke(PortName);
 		}
 
-		public void StartSend([In][MarshalAs(UnmanagedType.BStr)] string TSID)
+		public void StartSend([In][MarshalAs(UnmanagedType.BStr)] string PortName)
 		{
-			if (m_StartSendDelegate != null) m_StartSendDelegate.Invoke(TSID);
-		}
-
-		/// <summary>
-		/// The handler receives the same three arguments in the same order, and the code value is
-		/// neither checked nor translated here.
-		/// </summary>
-		public void EndSend([In][MarshalAs(UnmanagedType.BStr)] string TSID, [In] int ECode, [In][MarshalAs(UnmanagedType.BStr)] string Filename)
-		{
-			if (m_EndSendDelegate != null) m_EndSendDelegate.Invoke(TSID, ECode, Filename);
-		}
-
-		public void EndReceive([In][MarshalAs(UnmanagedType.BStr)] string CSID, [In] int ECode, [In][MarshalAs(UnmanagedType.BStr)] string Filename)
-		{
-			if (m_EndReceiveDelegate != null) m_EndReceiveDelegate.Invoke(CSID, ECode, Filename);
+			if (m_StartSendDelegate != null) m_StartSendDelegate.Invoke(PortName);
 		}
 
 		/// <summary>
-		/// All six arguments are forwarded in the order received, with Reason kept as an int and
-		/// LineType as a short.
+		/// The handler receives the same three arguments in the same order, and the fax ID is neither
+		/// checked nor translated here.
 		/// </summary>
-		public void Terminate([In][MarshalAs(UnmanagedType.BStr)] string TSID, [In] int Reason, [In] short LineType, [In] int DeviceID, [In][MarshalAs(UnmanagedType.BStr)] string Filename, [In][MarshalAs(UnmanagedType.BStr)] string Data)
+		public void EndSend([In][MarshalAs(UnmanagedType.BStr)] string PortName, [In] int FaxID, [In][MarshalAs(UnmanagedType.BStr)] string RemoteID)
 		{
-			if (m_TerminateDelegate != null) m_TerminateDelegate.Invoke(TSID, Reason, LineType, DeviceID, Filename, Data);
+			if (m_EndSendDelegate != null) m_EndSendDelegate.Invoke(PortName, FaxID, RemoteID);
 		}
 
-		public void StartPage([In][MarshalAs(UnmanagedType.BStr)] string TSID, [In] int Page)
+		public void EndReceive([In][MarshalAs(UnmanagedType.BStr)] string PortName, [In] int FaxID, [In][MarshalAs(UnmanagedType.BStr)] string RemoteID)
 		{
-			if (m_StartPageDelegate != null) m_StartPageDelegate.Invoke(TSID, Page);
-		}
-
-		public void EndPage([In][MarshalAs(UnmanagedType.BStr)] string TSID, [In] int Page)
-		{
-			if (m_EndPageDelegate != null) m_EndPageDelegate.Invoke(TSID, Page);
+			if (m_EndReceiveDelegate != null) m_EndReceiveDelegate.Invoke(PortName, FaxID, RemoteID);
 		}
 
 		/// <summary>
-		/// Id and corTSID keep their order, so the handler's first argument is Id.
+		/// All six arguments are forwarded in the order received, with lStatus kept as an int and
+		/// sPageNo as a short.
 		/// </summary>
-		public void RemoteID([In][MarshalAs(UnmanagedType.BStr)] string Id, [In][MarshalAs(UnmanagedType.BStr)] string corTSID)
+		public void Terminate([In][MarshalAs(UnmanagedType.BStr)] string lpPort, [In] int lStatus, [In] short sPageNo, [In] int ConnectTime, [In][MarshalAs(UnmanagedType.BStr)] string szDID, [In][MarshalAs(UnmanagedType.BStr)] string szDTMF)
 		{
-			if (m_RemoteIDDelegate != null) m_RemoteIDDelegate.Invoke(Id, corTSID);
+			if (m_TerminateDelegate != null) m_TerminateDelegate.Invoke(lpPort, lStatus, sPageNo, ConnectTime, szDID, szDTMF);
+		}
+
+		public void StartPage([In][MarshalAs(UnmanagedType.BStr)] string szPort, [In] int lPageNumber)
+		{
+			if (m_StartPageDelegate != null) m_StartPageDelegate.Invoke(szPort, lPageNumber);
+		}
+
+		public void EndPage([In][MarshalAs(UnmanagedType.BStr)] string szPort, [In] int lPageNumber)
+		{
+			if (m_EndPageDelegate != null) m_EndPageDelegate.Invoke(szPort, lPageNumber);
 		}
 
 		/// <summary>
-		/// The telephony-line variants carry only integers, such as a page number or error code
-		/// plus DeviceId, so no string is marshalled for them.
+		/// Port and RemoteID keep their order, so the handler's first argument is the port.
 		/// </summary>
-		public void StartPageTapi([In] int Page, [In] int DeviceId)
+		public void RemoteID([In][MarshalAs(UnmanagedType.BStr)] string Port, [In][MarshalAs(UnmanagedType.BStr)] string RemoteID)
 		{
-			if (m_StartPageTapiDelegate != null) m_StartPageTapiDelegate.Invoke(Page, DeviceId);
-		}
-
-		public void EndPageTapi([In] int Page, [In] int DeviceId)
-		{
-			if (m_EndPageTapiDelegate != null) m_EndPageTapiDelegate.Invoke(Page, DeviceId);
-		}
-
-		public void EndReceiveTapi([In] int Ecode, [In] int DeviceId)
-		{
-			if (m_EndReceiveTapiDelegate != null) m_EndReceiveTapiDelegate.Invoke(Ecode, DeviceId);
-		}
-
-		public void EndSendTapi([In] int Ecode, [In] int DeviceId)
-		{
-			if (m_EndSendTapiDelegate != null) m_EndSendTapiDelegate.Invoke(Ecode, DeviceId);
-		}
-
-		public void StartReceiveTapi([In] int DeviceId)
-		{
-			if (m_StartReceiveTapiDelegate != null) m_StartReceiveTapiDelegate.Invoke(DeviceId);
-		}
-
-		public void StartSendTapi([In] int DeviceId)
-		{
-			if (m_StartSendTapiDelegate != null) m_StartSendTapiDelegate.Invoke(DeviceId);
+			if (m_RemoteIDDelegate != null) m_RemoteIDDelegate.Invoke(Port, RemoteID);
 		}
 
 		/// <summary>
-		/// The order differs from Terminate: Reason, DeviceId, LineType, then Ecode. The handler
-		/// receives them in that same order.
+		/// The telephony-line variants carry only integers, the TapiID and where there is one a
+		/// page number or fax ID, so no string is marshalled for them.
 		/// </summary>
-		public void TerminateTapi([In] int Reason, [In] int DeviceId, [In] short LineType, [In] int Ecode)
+		public void StartPageTapi([In] int TapiID, [In] int lPageNumber)
 		{
-			if (m_TerminateTapiDelegate != null) m_TerminateTapiDelegate.Invoke(Reason, DeviceId, LineType, Ecode);
+			if (m_StartPageTapiDelegate != null) m_StartPageTapiDelegate.Invoke(TapiID, lPageNumber);
 		}
 
-		public void Idle([In][MarshalAs(UnmanagedType.BStr)] string TSID)
+		public void EndPageTapi([In] int TapiID, [In] int lPageNumber)
 		{
-			if (m_IdleDelegate != null) m_IdleDelegate.Invoke(TSID);
+			if (m_EndPageTapiDelegate != null) m_EndPageTapiDelegate.Invoke(TapiID, lPageNumber);
+		}
+
+		public void EndReceiveTapi([In] int TapiID, [In] int FaxID)
+		{
+			if (m_EndReceiveTapiDelegate != null) m_EndReceiveTapiDelegate.Invoke(TapiID, FaxID);
+		}
+
+		public void EndSendTapi([In] int TapiID, [In] int FaxID)
+		{
+			if (m_EndSendTapiDelegate != null) m_EndSendTapiDelegate.Invoke(TapiID, FaxID);
+		}
+
+		public void StartReceiveTapi([In] int TapiID)
+		{
+			if (m_StartReceiveTapiDelegate != null) m_StartReceiveTapiDelegate.Invoke(TapiID);
+		}
+
+		public void StartSendTapi([In] int TapiID)
+		{
+			if (m_StartSendTapiDelegate != null) m_StartSendTapiDelegate.Invoke(TapiID);
 		}
 
 		/// <summary>
-		/// Takes the same six arguments as Terminate, with ECM appended as a seventh string.
+		/// Terminate's numbers with the TapiID in place of the port: TapiID, lStatus, sPageNo, then
+		/// ConnectTime. The handler receives them in that same order.
 		/// </summary>
-		public void TerminateExt([In][MarshalAs(UnmanagedType.BStr)] string TSID, [In] int Reason, [In] short LineType, [In] int DeviceID, [In][MarshalAs(UnmanagedType.BStr)] string Filename, [In][MarshalAs(UnmanagedType.BStr)] string Data, [In][MarshalAs(UnmanagedType.BStr)] string ECM)
+		public void TerminateTapi([In] int TapiID, [In] int lStatus, [In] short sPageNo, [In] int ConnectTime)
 		{
-			if (m_TerminateExtDelegate != null) m_TerminateExtDelegate.Invoke(TSID, Reason, LineType, DeviceID, Filename, Data, ECM);
+			if (m_TerminateTapiDelegate != null) m_TerminateTapiDelegate.Invoke(TapiID, lStatus, sPageNo, ConnectTime);
+		}
+
+		public void Idle([In][MarshalAs(UnmanagedType.BStr)] string Port)
+		{
+			if (m_IdleDelegate != null) m_IdleDelegate.Invoke(Port);
+		}
+
+		/// <summary>
+		/// Takes the same six arguments as Terminate, with szSubaddress appended as a seventh string.
+		/// </summary>
+		public void TerminateExt([In][MarshalAs(UnmanagedType.BStr)] string lpPort, [In] int lStatus, [In] short sPageNo, [In] int ConnectTime, [In][MarshalAs(UnmanagedType.BStr)] string szDID, [In][MarshalAs(UnmanagedType.BStr)] string szDTMF, [In][MarshalAs(UnmanagedType.BStr)] string szSubaddress)
+		{
+			if (m_TerminateExtDelegate != null) m_TerminateExtDelegate.Invoke(lpPort, lStatus, sPageNo, ConnectTime, szDID, szDTMF, szSubaddress);
 		}
 
 		// Constructor
