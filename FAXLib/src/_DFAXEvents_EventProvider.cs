@@ -41,14 +41,13 @@ namespace FAXLib {
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            // The 16 bytes form the interface identifier handed to FindConnectionPoint; the
-            // Guid(byte[]) constructor throws unless the array is exactly 16 bytes long.
-            System.Guid tmp = new System.Guid(new Byte[] {2, 3, 152, 46, 101, 200, 207, 17, 186, 36, 68, 69, 83, 84, 0, 0});
+            // The interface identifier of _DFAXEvents, handed to FindConnectionPoint.
+            System.Guid eventInterfaceId = typeof(_DFAXEvents).GUID;
             // The ComTypes declaration returns void, so a failing HRESULT surfaces as an exception
             // here; m_ConnectionPoint then stays null and the list is untouched, and the next add
             // call simply tries Init again.
-            m_ConnectionPointContainer.FindConnectionPoint( ref tmp, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPointContainer.FindConnectionPoint( ref eventInterfaceId, out pCP);
+            m_ConnectionPoint = pCP;
             // A fresh empty list replaces the field each time Init runs; because Init only runs
             // while the connection point is null, this happens on first use and after a full
             // release, when the list is already null.
