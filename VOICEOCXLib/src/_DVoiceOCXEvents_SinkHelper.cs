@@ -117,262 +117,261 @@ namespace VOICEOCXLib
         /// <summary>
         /// Every method below follows one pattern: it reads its field once, and if the field is not
         /// null it calls the delegate with the arguments exactly as received, with nothing
-        /// converted or checked. The return inside the if block has no effect, because nothing
-        /// follows it.
+        /// converted or checked.
         /// </summary>
-        public void AnsweringMachine(int a)
+        public void AnsweringMachine(int ModemID)
         {
             // An exception thrown by the handler is not caught here, so it passes out of this
             // method and back toward the COM caller.
-            if (m_AnsweringMachineDelegate != null) { m_AnsweringMachineDelegate(a); return; }
+            if (m_AnsweringMachineDelegate != null) { m_AnsweringMachineDelegate(ModemID); }
         }
 
         /// <summary>
         /// Two integers are passed straight through in the order the control sends them, and this
         /// holds for every two-argument event here.
         /// </summary>
-        public void CustomToneON(int a, int b)
+        public void CustomToneON(int ModemID, int ToneID)
         {
-            if (m_CustomToneONDelegate != null) { m_CustomToneONDelegate(a, b); return; }
+            if (m_CustomToneONDelegate != null) { m_CustomToneONDelegate(ModemID, ToneID); }
         }
 
-        public void CustomToneOFF(int a, int b)
+        public void CustomToneOFF(int ModemID, int ToneID)
         {
-            if (m_CustomToneOFFDelegate != null) { m_CustomToneOFFDelegate(a, b); return; }
+            if (m_CustomToneOFFDelegate != null) { m_CustomToneOFFDelegate(ModemID, ToneID); }
         }
 
-        public void MSIStationOnHook(int a)
+        public void MSIStationOnHook(int ModemID)
         {
-            if (m_MSIStationOnHookDelegate != null) { m_MSIStationOnHookDelegate(a); return; }
+            if (m_MSIStationOnHookDelegate != null) { m_MSIStationOnHookDelegate(ModemID); }
         }
 
-        public void MSIStationOffHook(int a)
+        public void MSIStationOffHook(int ModemID)
         {
-            if (m_MSIStationOffHookDelegate != null) { m_MSIStationOffHookDelegate(a); return; }
+            if (m_MSIStationOffHookDelegate != null) { m_MSIStationOffHookDelegate(ModemID); }
         }
 
-        public void MSIStationHookFlash(int a)
+        public void MSIStationHookFlash(int ModemID)
         {
-            if (m_MSIStationHookFlashDelegate != null) { m_MSIStationHookFlashDelegate(a); return; }
+            if (m_MSIStationHookFlashDelegate != null) { m_MSIStationHookFlashDelegate(ModemID); }
         }
 
-        public void MSIRingOffHook(int a)
+        public void MSIRingOffHook(int ModemID)
         {
-            if (m_MSIRingOffHookDelegate != null) { m_MSIRingOffHookDelegate(a); return; }
+            if (m_MSIRingOffHookDelegate != null) { m_MSIRingOffHookDelegate(ModemID); }
         }
 
-        public void MSIRingTerminated(int a)
+        public void MSIRingTerminated(int ModemID)
         {
-            if (m_MSIRingTerminatedDelegate != null) { m_MSIRingTerminatedDelegate(a); return; }
+            if (m_MSIRingTerminatedDelegate != null) { m_MSIRingTerminatedDelegate(ModemID); }
         }
 
-        public void MSIFirstRing(int a)
+        public void MSIFirstRing(int ModemID)
         {
-            if (m_MSIFirstRingDelegate != null) { m_MSIFirstRingDelegate(a); return; }
+            if (m_MSIFirstRingDelegate != null) { m_MSIFirstRingDelegate(ModemID); }
         }
 
-        public void MSIRingStop(int a)
+        public void MSIRingStop(int ModemID)
         {
-            if (m_MSIRingStopDelegate != null) { m_MSIRingStopDelegate(a); return; }
+            if (m_MSIRingStopDelegate != null) { m_MSIRingStopDelegate(ModemID); }
         }
 
-        public void MSIError(int a)
+        public void MSIError(int ModemID)
         {
-            if (m_MSIErrorDelegate != null) { m_MSIErrorDelegate(a); return; }
+            if (m_MSIErrorDelegate != null) { m_MSIErrorDelegate(ModemID); }
         }
 
         /// <summary>
         /// A separate event from DTMFReceived with its own delegate, so a handler registered on one
         /// never receives calls raised on the other.
         /// </summary>
-        public void DTMFReceivedExt2(int a, int b)
+        public void DTMFReceivedExt2(int ModemID, int Offset)
         {
-            if (m_DTMFReceivedExt2Delegate != null) { m_DTMFReceivedExt2Delegate(a, b); return; }
+            if (m_DTMFReceivedExt2Delegate != null) { m_DTMFReceivedExt2Delegate(ModemID, Offset); }
         }
 
         /// <summary>
         /// Likewise kept apart from VoicePlayFinished, and it fires only the delegate stored in its
         /// own field.
         /// </summary>
-        public void VoicePlayFinishedExt2(int a, int b)
+        public void VoicePlayFinishedExt2(int ModemID, int Offset)
         {
-            if (m_VoicePlayFinishedExt2Delegate != null) { m_VoicePlayFinishedExt2Delegate(a, b); return; }
+            if (m_VoicePlayFinishedExt2Delegate != null) { m_VoicePlayFinishedExt2Delegate(ModemID, Offset); }
         }
 
-        public void ModemError(int a)
+        public void ModemError(int ModemID)
         {
-            if (m_ModemErrorDelegate != null) { m_ModemErrorDelegate(a); return; }
+            if (m_ModemErrorDelegate != null) { m_ModemErrorDelegate(ModemID); }
         }
 
-        public void ModemOK(int a)
+        public void ModemOK(int ModemID)
         {
-            if (m_ModemOKDelegate != null) { m_ModemOKDelegate(a); return; }
+            if (m_ModemOKDelegate != null) { m_ModemOKDelegate(ModemID); }
         }
 
-        public void OffHook(int a)
+        public void OffHook(int ModemID)
         {
-            if (m_OffHookDelegate != null) { m_OffHookDelegate(a); return; }
+            if (m_OffHookDelegate != null) { m_OffHookDelegate(ModemID); }
         }
 
-        public void OnHook(int a)
+        public void OnHook(int ModemID)
         {
-            if (m_OnHookDelegate != null) { m_OnHookDelegate(a); return; }
+            if (m_OnHookDelegate != null) { m_OnHookDelegate(ModemID); }
         }
 
-        public void NoDialTone(int a)
+        public void NoDialTone(int ModemID)
         {
-            if (m_NoDialToneDelegate != null) { m_NoDialToneDelegate(a); return; }
+            if (m_NoDialToneDelegate != null) { m_NoDialToneDelegate(ModemID); }
         }
 
-        public void NoCarrier(int a)
+        public void NoCarrier(int ModemID)
         {
-            if (m_NoCarrierDelegate != null) { m_NoCarrierDelegate(a); return; }
+            if (m_NoCarrierDelegate != null) { m_NoCarrierDelegate(ModemID); }
         }
 
-        public void DTMFReceived(int a)
+        public void DTMFReceived(int ModemID)
         {
-            if (m_DTMFReceivedDelegate != null) { m_DTMFReceivedDelegate(a); return; }
+            if (m_DTMFReceivedDelegate != null) { m_DTMFReceivedDelegate(ModemID); }
         }
 
-        public void Ring(int a)
+        public void Ring(int ModemID)
         {
-            if (m_RingDelegate != null) { m_RingDelegate(a); return; }
+            if (m_RingDelegate != null) { m_RingDelegate(ModemID); }
         }
 
-        public void PortOpen(int a)
+        public void PortOpen(int ModemID)
         {
-            if (m_PortOpenDelegate != null) { m_PortOpenDelegate(a); return; }
+            if (m_PortOpenDelegate != null) { m_PortOpenDelegate(ModemID); }
         }
 
-        public void VoicePlayStarted(int a)
+        public void VoicePlayStarted(int ModemID)
         {
-            if (m_VoicePlayStartedDelegate != null) { m_VoicePlayStartedDelegate(a); return; }
+            if (m_VoicePlayStartedDelegate != null) { m_VoicePlayStartedDelegate(ModemID); }
         }
 
-        public void VoicePlayFinished(int a)
+        public void VoicePlayFinished(int ModemID)
         {
-            if (m_VoicePlayFinishedDelegate != null) { m_VoicePlayFinishedDelegate(a); return; }
+            if (m_VoicePlayFinishedDelegate != null) { m_VoicePlayFinishedDelegate(ModemID); }
         }
 
-        public void VoiceRecordStarted(int a)
+        public void VoiceRecordStarted(int ModemID)
         {
-            if (m_VoiceRecordStartedDelegate != null) { m_VoiceRecordStartedDelegate(a); return; }
+            if (m_VoiceRecordStartedDelegate != null) { m_VoiceRecordStartedDelegate(ModemID); }
         }
 
-        public void VoiceRecordFinished(int a)
+        public void VoiceRecordFinished(int ModemID)
         {
-            if (m_VoiceRecordFinishedDelegate != null) { m_VoiceRecordFinishedDelegate(a); return; }
+            if (m_VoiceRecordFinishedDelegate != null) { m_VoiceRecordFinishedDelegate(ModemID); }
         }
 
-        public void Answer(int a)
+        public void Answer(int ModemID)
         {
-            if (m_AnswerDelegate != null) { m_AnswerDelegate(a); return; }
+            if (m_AnswerDelegate != null) { m_AnswerDelegate(ModemID); }
         }
 
-        public void HangUp(int a)
+        public void HangUp(int ModemID)
         {
-            if (m_HangUpDelegate != null) { m_HangUpDelegate(a); return; }
+            if (m_HangUpDelegate != null) { m_HangUpDelegate(ModemID); }
         }
 
-        public void VoiceConnect(int a)
+        public void VoiceConnect(int ModemID)
         {
-            if (m_VoiceConnectDelegate != null) { m_VoiceConnectDelegate(a); return; }
+            if (m_VoiceConnectDelegate != null) { m_VoiceConnectDelegate(ModemID); }
         }
 
-        public void DTMFSent(int a)
+        public void DTMFSent(int ModemID)
         {
-            if (m_DTMFSentDelegate != null) { m_DTMFSentDelegate(a); return; }
+            if (m_DTMFSentDelegate != null) { m_DTMFSentDelegate(ModemID); }
         }
 
-        public void EndReceive(int a)
+        public void EndReceive(int ModemID)
         {
-            if (m_EndReceiveDelegate != null) { m_EndReceiveDelegate(a); return; }
+            if (m_EndReceiveDelegate != null) { m_EndReceiveDelegate(ModemID); }
         }
 
-        public void EndSend(int a)
+        public void EndSend(int ModemID)
         {
-            if (m_EndSendDelegate != null) { m_EndSendDelegate(a); return; }
+            if (m_EndSendDelegate != null) { m_EndSendDelegate(ModemID); }
         }
 
         /// <summary>
         /// One of the few events with two integer arguments. Its delegate has to match this
         /// signature or the assignment will not compile.
         /// </summary>
-        public void FaxTerminated(int a, int b)
+        public void FaxTerminated(int ModemID, int TStatus)
         {
-            if (m_FaxTerminatedDelegate != null) { m_FaxTerminatedDelegate(a, b); return; }
+            if (m_FaxTerminatedDelegate != null) { m_FaxTerminatedDelegate(ModemID, TStatus); }
         }
 
-        public void StartReceive(int a)
+        public void StartReceive(int ModemID)
         {
-            if (m_StartReceiveDelegate != null) { m_StartReceiveDelegate(a); return; }
+            if (m_StartReceiveDelegate != null) { m_StartReceiveDelegate(ModemID); }
         }
 
-        public void StartSend(int a)
+        public void StartSend(int ModemID)
         {
-            if (m_StartSendDelegate != null) { m_StartSendDelegate(a); return; }
+            if (m_StartSendDelegate != null) { m_StartSendDelegate(ModemID); }
         }
 
         /// <summary>
         /// The second argument is a short, unlike the int arguments of the other events, so the
         /// handler delegate has to take a short in that position.
         /// </summary>
-        public void DTMFDigit(int a, short b)
+        public void DTMFDigit(int ModemID, short Digit)
         {
-            if (m_DTMFDigitDelegate != null) { m_DTMFDigitDelegate(a, b); return; }
+            if (m_DTMFDigitDelegate != null) { m_DTMFDigitDelegate(ModemID, Digit); }
         }
 
-        public void ToneSent(int a)
+        public void ToneSent(int ModemID)
         {
-            if (m_ToneSentDelegate != null) { m_ToneSentDelegate(a); return; }
+            if (m_ToneSentDelegate != null) { m_ToneSentDelegate(ModemID); }
         }
 
-        public void Busy(int a)
+        public void Busy(int ModemID)
         {
-            if (m_BusyDelegate != null) { m_BusyDelegate(a); return; }
+            if (m_BusyDelegate != null) { m_BusyDelegate(ModemID); }
         }
 
-        public void CallingTone(int a)
+        public void CallingTone(int ModemID)
         {
-            if (m_CallingToneDelegate != null) { m_CallingToneDelegate(a); return; }
+            if (m_CallingToneDelegate != null) { m_CallingToneDelegate(ModemID); }
         }
 
         /// <summary>
         /// Takes an int, a short and a bool, and they are forwarded in that order. The same
         /// signature is used by EndPage.
         /// </summary>
-        public void StartPage(int a, short b, bool c)
+        public void StartPage(int ModemID, short PageNo, bool Send)
         {
-            if (m_StartPageDelegate != null) { m_StartPageDelegate(a, b, c); return; }
+            if (m_StartPageDelegate != null) { m_StartPageDelegate(ModemID, PageNo, Send); }
         }
 
-        public void EndPage(int a, short b, bool c)
+        public void EndPage(int ModemID, short PageNo, bool Send)
         {
-            if (m_EndPageDelegate != null) { m_EndPageDelegate(a, b, c); return; }
+            if (m_EndPageDelegate != null) { m_EndPageDelegate(ModemID, PageNo, Send); }
         }
 
-        public void AnswerTone(int a)
+        public void AnswerTone(int ModemID)
         {
-            if (m_AnswerToneDelegate != null) { m_AnswerToneDelegate(a); return; }
+            if (m_AnswerToneDelegate != null) { m_AnswerToneDelegate(ModemID); }
         }
 
-        public void NoAnswer(int a)
+        public void NoAnswer(int ModemID)
         {
-            if (m_NoAnswerDelegate != null) { m_NoAnswerDelegate(a); return; }
+            if (m_NoAnswerDelegate != null) { m_NoAnswerDelegate(ModemID); }
         }
 
         /// <summary>
         /// The string comes from the control and is forwarded as is. It may be null or empty, and
         /// the handler has to deal with either case.
         /// </summary>
-        public void FaxReceived(int a, int b, string c)
+        public void FaxReceived(int ModemID, int FaxID, string RemoteID)
         {
-            if (m_FaxReceivedDelegate != null) { m_FaxReceivedDelegate(a, b, c); return; }
+            if (m_FaxReceivedDelegate != null) { m_FaxReceivedDelegate(ModemID, FaxID, RemoteID); }
         }
 
-        public void SIT(int a)
+        public void SIT(int ModemID)
         {
-            if (m_SITDelegate != null) { m_SITDelegate(a); return; }
+            if (m_SITDelegate != null) { m_SITDelegate(ModemID); }
         }
 
         /// <summary>
