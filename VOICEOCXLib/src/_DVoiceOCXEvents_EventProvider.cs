@@ -39,15 +39,13 @@ namespace VOICEOCXLib
         /// </summary>
         private void Init() {
             IConnectionPoint pCP = null;
-            // The Guid(byte[]) constructor needs exactly 16 bytes. They name the outgoing
-            // interface whose connection point is requested below, so changing any byte makes
-            // FindConnectionPoint look up a different interface.
-            System.Guid tmpGuid = new System.Guid(new byte[] {132, 66, 111, 66, 49, 95, 209, 17, 161, 49, 0, 64, 246, 20, 165, 160});
+            // The identifier of the outgoing interface whose connection point is requested below.
+            System.Guid eventInterfaceId = typeof(_DVoiceOCXEvents).GUID;
             // The ComTypes declaration turns a failing HRESULT into an exception. That includes
             // the container not exposing this interface, and the exception leaves through the add_
             // call that triggered Init.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out pCP);
-            m_ConnectionPoint = ((IConnectionPoint)(pCP));
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out pCP);
+            m_ConnectionPoint = pCP;
             // A fresh list each time the connection point is acquired. Every helper from an
             // earlier connection point was removed and unadvised before that one was released.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
