@@ -8,9 +8,9 @@ namespace VOICEOCXLib {
     /// interfaces it lists, so a member missing from those interfaces cannot be called on this
     /// class.
     /// </summary>
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("VOICEOCXLib._DVoiceOCXEvents\0\0")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(38)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | global::System.Runtime.InteropServices.TypeLibTypeFlags.FLicensed | global::System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [global::System.Runtime.InteropServices.GuidAttribute("79A2C705-5F30-11D1-A131-0040F614A5A0")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public class VoiceOCXClass : _DVoiceOCX, VoiceOCX, _DVoiceOCXEvents_Event {
