@@ -1046,8 +1046,7 @@ namespace AxFAXLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetNumberOfItemsInQueue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetNumberOfItemsInQueue(queueHandle);
-            return returnValue;
+            return this.ocx.GetNumberOfItemsInQueue(queueHandle);
         }
         
         /// <summary>
@@ -1058,16 +1057,14 @@ namespace AxFAXLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetFirstItem", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetFirstItem(queueHandle);
-            return returnValue;
+            return this.ocx.GetFirstItem(queueHandle);
         }
         
         public virtual int GetLastItem(int queueHandle) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetLastItem", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetLastItem(queueHandle);
-            return returnValue;
+            return this.ocx.GetLastItem(queueHandle);
         }
         
         /// <summary>
@@ -1078,8 +1075,7 @@ namespace AxFAXLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("CreateFaxQueue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.CreateFaxQueue(queueType);
-            return returnValue;
+            return this.ocx.CreateFaxQueue(queueType);
         }
         
         /// <summary>
@@ -1090,16 +1086,14 @@ namespace AxFAXLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ChainInFirst", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.ChainInFirst(queueHandle, faxObject);
-            return returnValue;
+            return this.ocx.ChainInFirst(queueHandle, faxObject);
         }
         
         public virtual int ChainInLast(int queueHandle, int faxObject) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ChainInLast", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.ChainInLast(queueHandle, faxObject);
-            return returnValue;
+            return this.ocx.ChainInLast(queueHandle, faxObject);
         }
         
         /// <summary>
@@ -1110,8 +1104,7 @@ namespace AxFAXLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ChainInItem", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.ChainInItem(queueHandle, beforeItem, faxObject);
-            return returnValue;
+            return this.ocx.ChainInItem(queueHandle, beforeItem, faxObject);
         }
         
         /// <summary>
@@ -1122,24 +1115,21 @@ namespace AxFAXLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ChainOutItem", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.ChainOutItem(faxObject);
-            return returnValue;
+            return this.ocx.ChainOutItem(faxObject);
         }
         
         public virtual int GetPrevItem(int faxObject) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetPrevItem", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetPrevItem(faxObject);
-            return returnValue;
+            return this.ocx.GetPrevItem(faxObject);
         }
         
         public virtual int GetNextItem(int faxObject) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetNextItem", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetNextItem(faxObject);
-            return returnValue;
+            return this.ocx.GetNextItem(faxObject);
         }
         
         /// <summary>
@@ -1149,24 +1139,21 @@ namespace AxFAXLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetItemQueue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetItemQueue(faxObject);
-            return returnValue;
+            return this.ocx.GetItemQueue(faxObject);
         }
         
         public virtual int GetNextFax(int faxID) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetNextFax", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetNextFax(faxID);
-            return returnValue;
+            return this.ocx.GetNextFax(faxID);
         }
         
         public virtual int GetNumberOfLicensedPorts() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetNumberOfLicensedPorts", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetNumberOfLicensedPorts();
-            return returnValue;
+            return this.ocx.GetNumberOfLicensedPorts();
         }
         
         /// <summary>
@@ -1184,8 +1171,7 @@ namespace AxFAXLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("DetectDialTone", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.DetectDialTone(port);
-            return returnValue;
+            return this.ocx.DetectDialTone(port);
         }
         
         /// <summary>
@@ -1196,16 +1182,14 @@ namespace AxFAXLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetSetupString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetSetupString(index);
-            return returnValue;
+            return this.ocx.GetSetupString(index);
         }
         
         public virtual string GetResetString(short index) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetResetString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetResetString(index);
-            return returnValue;
+            return this.ocx.GetResetString(index);
         }
         
         /// <summary>
@@ -1215,40 +1199,35 @@ namespace AxFAXLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetSetupString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.SetSetupString(setupStr, index);
-            return returnValue;
+            return this.ocx.SetSetupString(setupStr, index);
         }
         
         public virtual short SetResetString(string resetStr, short index) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetResetString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.SetResetString(resetStr, index);
-            return returnValue;
+            return this.ocx.SetResetString(resetStr, index);
         }
         
         public virtual short SetUserString(int faxID, string userString) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetUserString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.SetUserString(faxID, userString);
-            return returnValue;
+            return this.ocx.SetUserString(faxID, userString);
         }
         
         public virtual string GetUserString(int faxID) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetUserString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetUserString(faxID);
-            return returnValue;
+            return this.ocx.GetUserString(faxID);
         }
         
         public virtual string GetLongName(short index) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetLongName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetLongName(index);
-            return returnValue;
+            return this.ocx.GetLongName(index);
         }
         
         public virtual void EnableDebugForBrooktrout(short mode) {
@@ -1266,8 +1245,7 @@ namespace AxFAXLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetSpeakerMode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SetSpeakerMode(port, spkTurnOn, spkVolume);
-            return returnValue;
+            return this.ocx.SetSpeakerMode(port, spkTurnOn, spkVolume);
         }
         
         /// <summary>
@@ -1278,40 +1256,35 @@ namespace AxFAXLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("WriteFaxObject", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.WriteFaxObject(faxID, fileName);
-            return returnValue;
+            return this.ocx.WriteFaxObject(faxID, fileName);
         }
         
         public virtual int ReadFaxObject(int faxID, string fileName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ReadFaxObject", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.ReadFaxObject(faxID, fileName);
-            return returnValue;
+            return this.ocx.ReadFaxObject(faxID, fileName);
         }
         
         public virtual short SetPhoneNumber(int faxID, string phoneNumber) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetPhoneNumber", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.SetPhoneNumber(faxID, phoneNumber);
-            return returnValue;
+            return this.ocx.SetPhoneNumber(faxID, phoneNumber);
         }
         
         public virtual string GetPhoneNumber(int faxID) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetPhoneNumber", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetPhoneNumber(faxID);
-            return returnValue;
+            return this.ocx.GetPhoneNumber(faxID);
         }
         
         public virtual int GetPortStatus(string port) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetPortStatus", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetPortStatus(port);
-            return returnValue;
+            return this.ocx.GetPortStatus(port);
         }
 
         /// <summary>
@@ -1322,8 +1295,7 @@ namespace AxFAXLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("CloseAllPorts", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.CloseAllPorts();
-            return returnValue;
+            return this.ocx.CloseAllPorts();
         }
         
         /// <summary>
@@ -1334,8 +1306,7 @@ namespace AxFAXLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("DeleteAllObjects", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.DeleteAllObjects();
-            return returnValue;
+            return this.ocx.DeleteAllObjects();
         }
         
         /// <summary>
@@ -1346,56 +1317,49 @@ namespace AxFAXLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OpenPort", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.OpenPort(portName);
-            return returnValue;
+            return this.ocx.OpenPort(portName);
         }
         
         public virtual int ClosePort(string portName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ClosePort", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.ClosePort(portName);
-            return returnValue;
+            return this.ocx.ClosePort(portName);
         }
         
         public virtual int SetRings(string portName, short ringNumber) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetRings", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SetRings(portName, ringNumber);
-            return returnValue;
+            return this.ocx.SetRings(portName, ringNumber);
         }
         
         public virtual short GetRings(string portName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetRings", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.GetRings(portName);
-            return returnValue;
+            return this.ocx.GetRings(portName);
         }
         
         public virtual int SetPortID(string portName, string localID) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetPortID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SetPortID(portName, localID);
-            return returnValue;
+            return this.ocx.SetPortID(portName, localID);
         }
         
         public virtual string GetPortID(string portName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetPortID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetPortID(portName);
-            return returnValue;
+            return this.ocx.GetPortID(portName);
         }
         
         public virtual int Abort(string portName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Abort", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.Abort(portName);
-            return returnValue;
+            return this.ocx.Abort(portName);
         }
         
         /// <summary>
@@ -1405,24 +1369,21 @@ namespace AxFAXLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SendNow", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SendNow(portName, faxID);
-            return returnValue;
+            return this.ocx.SendNow(portName, faxID);
         }
         
         public virtual int SetNext(int faxID, int nextFaxID) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetNext", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SetNext(faxID, nextFaxID);
-            return returnValue;
+            return this.ocx.SetNext(faxID, nextFaxID);
         }
         
         public virtual string GetDTMFDigits(string szPort) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetDTMFDigits", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetDTMFDigits(szPort);
-            return returnValue;
+            return this.ocx.GetDTMFDigits(szPort);
         }
 
         /// <summary>
@@ -1432,48 +1393,42 @@ namespace AxFAXLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("RecvDTMF", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.RecvDTMF(lpPort, nDigits, nTimeout);
-            return returnValue;
+            return this.ocx.RecvDTMF(lpPort, nDigits, nTimeout);
         }
         
         public virtual string GetLastPageFile(string portName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetLastPageFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetLastPageFile(portName);
-            return returnValue;
+            return this.ocx.GetLastPageFile(portName);
         }
         
         public virtual int GetNumberOfImages(string fileName, short fileType) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetNumberOfImages", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetNumberOfImages(fileName, fileType);
-            return returnValue;
+            return this.ocx.GetNumberOfImages(fileName, fileType);
         }
         
         public virtual int DisablePort(string portName, bool disabled) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("DisablePort", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.DisablePort(portName, disabled);
-            return returnValue;
+            return this.ocx.DisablePort(portName, disabled);
         }
         
         public virtual int IsPortDisabled(string portName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("IsPortDisabled", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.IsPortDisabled(portName);
-            return returnValue;
+            return this.ocx.IsPortDisabled(portName);
         }
         
         public virtual int GetLastGammaStatus(string portName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetLastGammaStatus", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetLastGammaStatus(portName);
-            return returnValue;
+            return this.ocx.GetLastGammaStatus(portName);
         }
 
         /// <summary>
@@ -1483,24 +1438,21 @@ namespace AxFAXLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SendFaxNowTapi", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SendFaxNowTapi(tapiID, faxID, lpUserData);
-            return returnValue;
+            return this.ocx.SendFaxNowTapi(tapiID, faxID, lpUserData);
         }
         
         public virtual int ReceiveNowTapi(int tapiID) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ReceiveNowTapi", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.ReceiveNowTapi(tapiID);
-            return returnValue;
+            return this.ocx.ReceiveNowTapi(tapiID);
         }
         
         public virtual bool IsDemoVersion() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("IsDemoVersion", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsDemoVersion();
-            return returnValue;
+            return this.ocx.IsDemoVersion();
         }
         
         /// <summary>
@@ -1511,16 +1463,14 @@ namespace AxFAXLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ReturnErrorString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.ReturnErrorString(ref errorCode);
-            return returnValue;
+            return this.ocx.ReturnErrorString(ref errorCode);
         }
 
         public virtual int DestroyFaxQueue(int queueHandle) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("DestroyFaxQueue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.DestroyFaxQueue(queueHandle);
-            return returnValue;
+            return this.ocx.DestroyFaxQueue(queueHandle);
         }
 
         /// <summary>
@@ -1531,32 +1481,28 @@ namespace AxFAXLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetAllQueues", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SetAllQueues(sendQueueHandle, receiveQueueHandle);
-            return returnValue;
+            return this.ocx.SetAllQueues(sendQueueHandle, receiveQueueHandle);
         }
         
         public virtual int GetSendQueue() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetSendQueue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetSendQueue();
-            return returnValue;
+            return this.ocx.GetSendQueue();
         }
         
         public virtual int GetReceiveQueue() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetReceiveQueue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetReceiveQueue();
-            return returnValue;
+            return this.ocx.GetReceiveQueue();
         }
 
         public virtual int ClearFaxObject(int faxID) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ClearFaxObject", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.ClearFaxObject(faxID);
-            return returnValue;
+            return this.ocx.ClearFaxObject(faxID);
         }
         
         /// <summary>
@@ -1566,24 +1512,21 @@ namespace AxFAXLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetFaxPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetFaxPage(faxID, pageNum, type, bAppend);
-            return returnValue;
+            return this.ocx.GetFaxPage(faxID, pageNum, type, bAppend);
         }
         
         public virtual int SetFaxPage(int faxID, short pageNum, short type, short imageNum) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetFaxPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SetFaxPage(faxID, pageNum, type, imageNum);
-            return returnValue;
+            return this.ocx.SetFaxPage(faxID, pageNum, type, imageNum);
         }
         
         public virtual int SendFaxObj(int faxID) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SendFaxObj", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SendFaxObj(faxID);
-            return returnValue;
+            return this.ocx.SendFaxObj(faxID);
         }
         
         /// <summary>
@@ -1595,8 +1538,7 @@ namespace AxFAXLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("CreateFaxObject", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.CreateFaxObject(type, pageNum, resolution, width, length, compression, binary, ecm, colorFax, colorType);
-            return returnValue;
+            return this.ocx.CreateFaxObject(type, pageNum, resolution, width, length, compression, binary, ecm, colorFax, colorType);
         }
         
         /// <summary>
@@ -1607,24 +1549,21 @@ namespace AxFAXLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetPortCapability", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SetPortCapability(port, capability, data);
-            return returnValue;
+            return this.ocx.SetPortCapability(port, capability, data);
         }
         
         public virtual short GetPortCapability(string port, short capability) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetPortCapability", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.GetPortCapability(port, capability);
-            return returnValue;
+            return this.ocx.GetPortCapability(port, capability);
         }
         
         public virtual int EnableLog(string port, bool bEnable) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("EnableLog", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.EnableLog(port, bEnable);
-            return returnValue;
+            return this.ocx.EnableLog(port, bEnable);
         }
         
         /// <summary>
@@ -1648,16 +1587,14 @@ namespace AxFAXLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetFaxCppVersionStr", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetFaxCppVersionStr();
-            return returnValue;
+            return this.ocx.GetFaxCppVersionStr();
         }
         
         public virtual int TestModem(string port) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("TestModem", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.TestModem(port);
-            return returnValue;
+            return this.ocx.TestModem(port);
         }
         
         /// <summary>
@@ -1668,16 +1605,14 @@ namespace AxFAXLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetFaxParam", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SetFaxParam(faxID, paramType, data);
-            return returnValue;
+            return this.ocx.SetFaxParam(faxID, paramType, data);
         }
         
         public virtual int GetFaxParam(int faxID, short paramType) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetFaxParam", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetFaxParam(faxID, paramType);
-            return returnValue;
+            return this.ocx.GetFaxParam(faxID, paramType);
         }
         
         /// <summary>
