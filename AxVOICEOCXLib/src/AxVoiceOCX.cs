@@ -1104,8 +1104,7 @@ namespace AxVOICEOCXLib
             }
             // The return code comes straight from the control, and this wrapper does not interpret
             // it.
-            int result = ocx.GenerateToneSignalDTMF(modemID, freq1, freq2, amp1, amp2, duration, device, dtmfNum);
-            return result;
+            return ocx.GenerateToneSignalDTMF(modemID, freq1, freq2, amp1, amp2, duration, device, dtmfNum);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.SetHook
@@ -1117,8 +1116,7 @@ namespace AxVOICEOCXLib
             }
             // offHook is passed through unchanged. Whether true lifts the line is defined by the
             // control.
-            int result = ocx.SetHook(modemID, offHook);
-            return result;
+            return ocx.SetHook(modemID, offHook);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.SCBUSUnlistenTo
@@ -1128,8 +1126,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SCBUSUnlistenTo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.SCBUSUnlistenTo(listenedResHandle, listenerResHandle, mode);
-            return result;
+            return ocx.SCBUSUnlistenTo(listenedResHandle, listenerResHandle, mode);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetNumberOfLicensedPorts
@@ -1139,8 +1136,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetNumberOfLicensedPorts", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.GetNumberOfLicensedPorts();
-            return result;
+            return ocx.GetNumberOfLicensedPorts();
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetTestResultExt
@@ -1152,8 +1148,7 @@ namespace AxVOICEOCXLib
             }
             // The four ref strings are passed by reference to the control, so values it writes
             // back are visible to the caller after the call.
-            int result = ocx.GetTestResultExt(modemID, ref manufacturer, ref model, ref modes, ref encodingModes);
-            return result;
+            return ocx.GetTestResultExt(modemID, ref manufacturer, ref model, ref modes, ref encodingModes);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetModemCommand
@@ -1163,8 +1158,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetModemCommand", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = ocx.GetModemCommand(modemID, commandID);
-            return result;
+            return ocx.GetModemCommand(modemID, commandID);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.SetModemCommand
@@ -1174,8 +1168,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetModemCommand", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.SetModemCommand(modemID, commandID, command);
-            return result;
+            return ocx.SetModemCommand(modemID, commandID, command);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.PlayVoiceExt2
@@ -1187,8 +1180,7 @@ namespace AxVOICEOCXLib
             }
             // All arguments are passed in order. offset and byteLength are the only additions over
             // PlayVoiceExt, and the control decides how to use them.
-            int result = ocx.PlayVoiceExt2(modemID, voiceFile, device, time, dtmfDelim, dtmfNum, wAV, dataFormat, samplingRate, offset, byteLength);
-            return result;
+            return ocx.PlayVoiceExt2(modemID, voiceFile, device, time, dtmfDelim, dtmfNum, wAV, dataFormat, samplingRate, offset, byteLength);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.RecordVoiceExt2
@@ -1201,8 +1193,7 @@ namespace AxVOICEOCXLib
             // In this wrapper samplingRate is a short, unlike the int used by PlayVoiceExt2. The
             // parameter order also differs: here dtmfNum comes before dtmfDelim, while the play
             // methods take dtmfDelim first.
-            int result = ocx.RecordVoiceExt2(modemID, voiceFile, device, time, beep, beepTime, wAV, dataFormat, samplingRate, dtmfNum, dtmfDelim);
-            return result;
+            return ocx.RecordVoiceExt2(modemID, voiceFile, device, time, beep, beepTime, wAV, dataFormat, samplingRate, dtmfNum, dtmfDelim);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.SetDefaultVoiceParams
@@ -1212,8 +1203,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetDefaultVoiceParams", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.SetDefaultVoiceParams(modemID, dataFormat, samplingRate);
-            return result;
+            return ocx.SetDefaultVoiceParams(modemID, dataFormat, samplingRate);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.MakeCallISDN
@@ -1223,8 +1213,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("MakeCallISDN", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.MakeCallISDN(modemID, phoneNumber);
-            return result;
+            return ocx.MakeCallISDN(modemID, phoneNumber);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.AboutBox
@@ -1246,8 +1235,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SCBUSStopListeningTo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.SCBUSStopListeningTo(listenedResHandle, listenerResHandle, mode);
-            return result;
+            return ocx.SCBUSStopListeningTo(listenedResHandle, listenerResHandle, mode);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetCallerID
@@ -1257,8 +1245,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetCallerID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = ocx.GetCallerID(modemID);
-            return result;
+            return ocx.GetCallerID(modemID);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetANI
@@ -1268,8 +1255,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetANI", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = ocx.GetANI(modemID);
-            return result;
+            return ocx.GetANI(modemID);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.BlindTransferInboundCall
@@ -1281,8 +1267,7 @@ namespace AxVOICEOCXLib
             }
             // The bool result comes straight from the control. Any failure detail must be read
             // through the control, for example with GetLastError.
-            bool result = ocx.BlindTransferInboundCall(modemID, phoneNumber, flashCharacter, cancelCharacter);
-            return result;
+            return ocx.BlindTransferInboundCall(modemID, phoneNumber, flashCharacter, cancelCharacter);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.SetParameters
@@ -1292,8 +1277,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetParameters", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.SetParameters(modemID, option, value);
-            return result;
+            return ocx.SetParameters(modemID, option, value);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetParameters
@@ -1303,8 +1287,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetParameters", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.GetParameters(modemID, option);
-            return result;
+            return ocx.GetParameters(modemID, option);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.SCBUSCreateSingleFrequencyTone
@@ -1314,8 +1297,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SCBUSCreateSingleFrequencyTone", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.SCBUSCreateSingleFrequencyTone(resHandle, toneID, freq, freqDeviation, detectionMode);
-            return result;
+            return ocx.SCBUSCreateSingleFrequencyTone(resHandle, toneID, freq, freqDeviation, detectionMode);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.SCBUSCreateDualFrequencyTone
@@ -1325,8 +1307,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SCBUSCreateDualFrequencyTone", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.SCBUSCreateDualFrequencyTone(resHandle, toneID, freq1, freq1Deviation, freq2, freq2Deviation, detectionMode);
-            return result;
+            return ocx.SCBUSCreateDualFrequencyTone(resHandle, toneID, freq1, freq1Deviation, freq2, freq2Deviation, detectionMode);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.SCBUSCreateSingleFreqToneCad
@@ -1336,8 +1317,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SCBUSCreateSingleFreqToneCad", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.SCBUSCreateSingleFreqToneCad(resHandle, toneID, freq, freqDeviation, onTime, onTimeDeviation, offTime, offTimeDeviation, repeatCount);
-            return result;
+            return ocx.SCBUSCreateSingleFreqToneCad(resHandle, toneID, freq, freqDeviation, onTime, onTimeDeviation, offTime, offTimeDeviation, repeatCount);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.SCBUSCreateDualFreqToneCad
@@ -1349,8 +1329,7 @@ namespace AxVOICEOCXLib
             }
             // freq1 is a short here while freq2 is an int, so values above short.MaxValue (32767)
             // cannot be passed as freq1.
-            int result = ocx.SCBUSCreateDualFreqToneCad(resHandle, toneID, freq1, freq1Deviation, freq2, freq2Deviation, onTime, onTimeDeviation, offTime, offTimeDeviation, repeatCount);
-            return result;
+            return ocx.SCBUSCreateDualFreqToneCad(resHandle, toneID, freq1, freq1Deviation, freq2, freq2Deviation, onTime, onTimeDeviation, offTime, offTimeDeviation, repeatCount);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.CreateSingleFrequencyTone
@@ -1360,8 +1339,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("CreateSingleFrequencyTone", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CreateSingleFrequencyTone(modemID, toneID, freq, freqDeviation, detectionMode);
-            return result;
+            return ocx.CreateSingleFrequencyTone(modemID, toneID, freq, freqDeviation, detectionMode);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.CreateDualFrequencyTone
@@ -1371,8 +1349,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("CreateDualFrequencyTone", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CreateDualFrequencyTone(modemID, toneID, freq1, freq1Deviation, freq2, freq2Deviation, detectionMode);
-            return result;
+            return ocx.CreateDualFrequencyTone(modemID, toneID, freq1, freq1Deviation, freq2, freq2Deviation, detectionMode);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.CreateSingleFreqToneCad
@@ -1382,8 +1359,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("CreateSingleFreqToneCad", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CreateSingleFreqToneCad(modemID, toneID, freq, freqDeviation, onTime, onTimeDeviation, offTime, offTimeDeviation, repeatCount);
-            return result;
+            return ocx.CreateSingleFreqToneCad(modemID, toneID, freq, freqDeviation, onTime, onTimeDeviation, offTime, offTimeDeviation, repeatCount);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.CreateDualFreqToneCad
@@ -1395,8 +1371,7 @@ namespace AxVOICEOCXLib
             }
             // As with SCBUSCreateDualFreqToneCad, freq1 is limited to the short range and freq2 is
             // not.
-            int result = ocx.CreateDualFreqToneCad(modemID, toneID, freq1, freq1Deviation, freq2, freq2Deviation, onTime, onTimeDeviation, offTime, offTimeDeviation, repeatCount);
-            return result;
+            return ocx.CreateDualFreqToneCad(modemID, toneID, freq1, freq1Deviation, freq2, freq2Deviation, onTime, onTimeDeviation, offTime, offTimeDeviation, repeatCount);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetLastError
@@ -1406,8 +1381,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetLastError", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.GetLastError(modemID);
-            return result;
+            return ocx.GetLastError(modemID);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetCallerIDCommand
@@ -1417,8 +1391,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetCallerIDCommand", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = ocx.GetCallerIDCommand(modemID);
-            return result;
+            return ocx.GetCallerIDCommand(modemID);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.SetCallerIDCommand
@@ -1428,8 +1401,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetCallerIDCommand", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.SetCallerIDCommand(modemID, command);
-            return result;
+            return ocx.SetCallerIDCommand(modemID, command);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.PlayVoiceExt
@@ -1439,8 +1411,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("PlayVoiceExt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.PlayVoiceExt(modemID, voiceFile, device, time, dtmfDelim, dtmfNum, wAV, dataFormat, samplingRate);
-            return result;
+            return ocx.PlayVoiceExt(modemID, voiceFile, device, time, dtmfDelim, dtmfNum, wAV, dataFormat, samplingRate);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.MSIOpenBoard
@@ -1450,8 +1421,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("MSIOpenBoard", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.MSIOpenBoard(boardNumber);
-            return result;
+            return ocx.MSIOpenBoard(boardNumber);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.MSICloseBoard
@@ -1461,8 +1431,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("MSICloseBoard", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.MSICloseBoard(boardHandle);
-            return result;
+            return ocx.MSICloseBoard(boardHandle);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.MSIRingStation
@@ -1472,8 +1441,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("MSIRingStation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.MSIRingStation(modemID, ringNum);
-            return result;
+            return ocx.MSIRingStation(modemID, ringNum);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.MSIRingStationEx
@@ -1483,8 +1451,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("MSIRingStationEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.MSIRingStationEx(modemID, ringNum, distinctiveRingID);
-            return result;
+            return ocx.MSIRingStationEx(modemID, ringNum, distinctiveRingID);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.MSIRingStationCallerID
@@ -1494,8 +1461,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("MSIRingStationCallerID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.MSIRingStationCallerID(modemID, ringNum, distinctiveRingID, callerIDInfo);
-            return result;
+            return ocx.MSIRingStationCallerID(modemID, ringNum, distinctiveRingID, callerIDInfo);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.MSIEstablishConference
@@ -1505,8 +1471,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("MSIEstablishConference", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.MSIEstablishConference(modemID, boardHandle, resType, confAttr, confPartyAttr);
-            return result;
+            return ocx.MSIEstablishConference(modemID, boardHandle, resType, confAttr, confPartyAttr);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.MSIDeleteConference
@@ -1516,8 +1481,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("MSIDeleteConference", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.MSIDeleteConference(modemID, boardHandle, confID);
-            return result;
+            return ocx.MSIDeleteConference(modemID, boardHandle, confID);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.MSIAddToConference
@@ -1527,8 +1491,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("MSIAddToConference", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.MSIAddToConference(modemID, boardHandle, resType, confID, attr);
-            return result;
+            return ocx.MSIAddToConference(modemID, boardHandle, resType, confID, attr);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.MSIRemoveFromConference
@@ -1538,8 +1501,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("MSIRemoveFromConference", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.MSIRemoveFromConference(modemID, boardHandle, resType, confID);
-            return result;
+            return ocx.MSIRemoveFromConference(modemID, boardHandle, resType, confID);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.MSISetConferencePartyAttr
@@ -1549,8 +1511,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("MSISetConferencePartyAttr", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.MSISetConferencePartyAttr(modemID, boardHandle, resType, confID, attr);
-            return result;
+            return ocx.MSISetConferencePartyAttr(modemID, boardHandle, resType, confID, attr);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.MSIGetConferencePartyAttr
@@ -1560,8 +1521,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("MSIGetConferencePartyAttr", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.MSIGetConferencePartyAttr(modemID, boardHandle, resType, confID);
-            return result;
+            return ocx.MSIGetConferencePartyAttr(modemID, boardHandle, resType, confID);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.MSIGenerateZipTone
@@ -1571,8 +1531,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("MSIGenerateZipTone", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.MSIGenerateZipTone(modemID);
-            return result;
+            return ocx.MSIGenerateZipTone(modemID);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.MSISwitchMessageWaitingLight
@@ -1582,8 +1541,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("MSISwitchMessageWaitingLight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.MSISwitchMessageWaitingLight(modemID, on);
-            return result;
+            return ocx.MSISwitchMessageWaitingLight(modemID, on);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.MSISetStationVolume
@@ -1593,8 +1551,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("MSISetStationVolume", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.MSISetStationVolume(modemID, volChange);
-            return result;
+            return ocx.MSISetStationVolume(modemID, volChange);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetBrooktroutChannelType
@@ -1606,8 +1563,7 @@ namespace AxVOICEOCXLib
             }
             // pBuf is passed by reference together with nLen, so the control may replace the
             // caller's string.
-            short result = ocx.GetBrooktroutChannelType(nChannel, ref pBuf, nLen);
-            return result;
+            return ocx.GetBrooktroutChannelType(nChannel, ref pBuf, nLen);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.SetBCMToneFile
@@ -1627,8 +1583,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetNMSAllChannelNum", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.GetNMSAllChannelNum();
-            return result;
+            return ocx.GetNMSAllChannelNum();
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetNMSBoardNum
@@ -1638,8 +1593,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetNMSBoardNum", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.GetNMSBoardNum();
-            return result;
+            return ocx.GetNMSBoardNum();
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetNMSChannelNum
@@ -1649,8 +1603,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetNMSChannelNum", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.GetNMSChannelNum(nBoard);
-            return result;
+            return ocx.GetNMSChannelNum(nBoard);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetNMSChannelType
@@ -1662,8 +1615,7 @@ namespace AxVOICEOCXLib
             }
             // pBuf is passed by reference, so the string the control returns replaces the caller's
             // value.
-            short result = ocx.GetNMSChannelType(nBoard, nChannel, ref pBuf, nLen);
-            return result;
+            return ocx.GetNMSChannelType(nBoard, nChannel, ref pBuf, nLen);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetNMSChannelIndex
@@ -1673,8 +1625,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetNMSChannelIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.GetNMSChannelIndex(nBoard, nChannel);
-            return result;
+            return ocx.GetNMSChannelIndex(nBoard, nChannel);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.IsNMSChannelFree
@@ -1684,8 +1635,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("IsNMSChannelFree", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.IsNMSChannelFree(nBoard, nChannel);
-            return result;
+            return ocx.IsNMSChannelFree(nBoard, nChannel);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.SetNMSProtocol
@@ -1705,8 +1655,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetSilenceDetectionParms", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.SetSilenceDetectionParms(modemID, silence, maxSilenceTime);
-            return result;
+            return ocx.SetSilenceDetectionParms(modemID, silence, maxSilenceTime);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.SetDIDDigitNumber
@@ -1716,8 +1665,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetDIDDigitNumber", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.SetDIDDigitNumber(modemID, digitNumber);
-            return result;
+            return ocx.SetDIDDigitNumber(modemID, digitNumber);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetDIDDigits
@@ -1727,8 +1675,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetDIDDigits", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = ocx.GetDIDDigits(modemID);
-            return result;
+            return ocx.GetDIDDigits(modemID);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.SetFaxDetectionTimeout
@@ -1738,8 +1685,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetFaxDetectionTimeout", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.SetFaxDetectionTimeout(modemID, timeout);
-            return result;
+            return ocx.SetFaxDetectionTimeout(modemID, timeout);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.SetDialogicLineType
@@ -1749,8 +1695,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetDialogicLineType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.SetDialogicLineType(modemID, lineType);
-            return result;
+            return ocx.SetDialogicLineType(modemID, lineType);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetDialogicLineType
@@ -1760,8 +1705,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetDialogicLineType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.GetDialogicLineType(modemID);
-            return result;
+            return ocx.GetDialogicLineType(modemID);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetDialogicProtocol
@@ -1771,8 +1715,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetDialogicProtocol", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = ocx.GetDialogicProtocol(modemID);
-            return result;
+            return ocx.GetDialogicProtocol(modemID);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.SetDialogicProtocol
@@ -1782,8 +1725,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetDialogicProtocol", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.SetDialogicProtocol(modemID, protocol);
-            return result;
+            return ocx.SetDialogicProtocol(modemID, protocol);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.ConnectChannels
@@ -1793,8 +1735,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("ConnectChannels", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.ConnectChannels(modemId1, modemId2);
-            return result;
+            return ocx.ConnectChannels(modemId1, modemId2);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.DisconnectChannels
@@ -1804,8 +1745,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("DisconnectChannels", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.DisconnectChannels(modemId1, modemId2);
-            return result;
+            return ocx.DisconnectChannels(modemId1, modemId2);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.ConnectLineInterfaceToDSP
@@ -1815,8 +1755,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("ConnectLineInterfaceToDSP", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.ConnectLineInterfaceToDSP(modemId1, modemId2, mode);
-            return result;
+            return ocx.ConnectLineInterfaceToDSP(modemId1, modemId2, mode);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.ConnectDSPToLineInterface
@@ -1826,8 +1765,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("ConnectDSPToLineInterface", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.ConnectDSPToLineInterface(modemId1, modemId2, mode);
-            return result;
+            return ocx.ConnectDSPToLineInterface(modemId1, modemId2, mode);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.DisconnectLineInterfaceFromDSP
@@ -1837,8 +1775,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("DisconnectLineInterfaceFromDSP", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.DisconnectLineInterfaceFromDSP(modemId1, modemId2, mode);
-            return result;
+            return ocx.DisconnectLineInterfaceFromDSP(modemId1, modemId2, mode);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.DisconnectDSPFromLineInterface
@@ -1848,8 +1785,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("DisconnectDSPFromLineInterface", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.DisconnectDSPFromLineInterface(modemId1, modemId2, mode);
-            return result;
+            return ocx.DisconnectDSPFromLineInterface(modemId1, modemId2, mode);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.TransferInboundCall
@@ -1859,8 +1795,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("TransferInboundCall", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.TransferInboundCall(modemID, phoneNumber, flashCharacter, cancelCharacter);
-            return result;
+            return ocx.TransferInboundCall(modemID, phoneNumber, flashCharacter, cancelCharacter);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.SCBUSEnumerateResources
@@ -1870,8 +1805,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SCBUSEnumerateResources", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = ocx.SCBUSEnumerateResources(resourceType);
-            return result;
+            return ocx.SCBUSEnumerateResources(resourceType);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.SCBUSSetResourceRoutingMode
@@ -1881,8 +1815,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SCBUSSetResourceRoutingMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.SCBUSSetResourceRoutingMode(routingMode);
-            return result;
+            return ocx.SCBUSSetResourceRoutingMode(routingMode);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.SCBUSGetResourceStatus
@@ -1892,8 +1825,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SCBUSGetResourceStatus", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.SCBUSGetResourceStatus(resourceName, resourceType);
-            return result;
+            return ocx.SCBUSGetResourceStatus(resourceName, resourceType);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.SCBUSOpenResource
@@ -1903,8 +1835,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SCBUSOpenResource", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.SCBUSOpenResource(resourceName, resourceType, lineType, protocol);
-            return result;
+            return ocx.SCBUSOpenResource(resourceName, resourceType, lineType, protocol);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.SCBUSCloseResource
@@ -1914,8 +1845,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SCBUSCloseResource", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.SCBUSCloseResource(resourceHandle);
-            return result;
+            return ocx.SCBUSCloseResource(resourceHandle);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.SCBUSAttachResourceToMODEMOBJ
@@ -1925,8 +1855,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SCBUSAttachResourceToMODEMOBJ", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.SCBUSAttachResourceToMODEMOBJ(mODEMOBJ, resHandle);
-            return result;
+            return ocx.SCBUSAttachResourceToMODEMOBJ(mODEMOBJ, resHandle);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.SCBUSDetachResourceFromMODEMOBJ
@@ -1936,8 +1865,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SCBUSDetachResourceFromMODEMOBJ", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.SCBUSDetachResourceFromMODEMOBJ(mODEMOBJ, resourceHandle);
-            return result;
+            return ocx.SCBUSDetachResourceFromMODEMOBJ(mODEMOBJ, resourceHandle);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.SCBUSListenTo
@@ -1947,8 +1875,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SCBUSListenTo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.SCBUSListenTo(listenedResHandle, listenerResHandle, mode);
-            return result;
+            return ocx.SCBUSListenTo(listenedResHandle, listenerResHandle, mode);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetTestResult
@@ -1958,8 +1885,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetTestResult", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.GetTestResult(modemID, ref manufacturer, ref model, ref modes);
-            return result;
+            return ocx.GetTestResult(modemID, ref manufacturer, ref model, ref modes);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.WaitForRings
@@ -1969,8 +1895,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("WaitForRings", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.WaitForRings(modemID, rings);
-            return result;
+            return ocx.WaitForRings(modemID, rings);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.EnableLog
@@ -1980,8 +1905,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("EnableLog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.EnableLog(modemID, enable);
-            return result;
+            return ocx.EnableLog(modemID, enable);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.SendDTMF
@@ -1992,8 +1916,7 @@ namespace AxVOICEOCXLib
                 throw new AxHost.InvalidActiveXStateException("SendDTMF", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // dTMFDigits is passed by reference, so the control may change the caller's string.
-            int result = ocx.SendDTMF(modemID, ref dTMFDigits, time);
-            return result;
+            return ocx.SendDTMF(modemID, ref dTMFDigits, time);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.WaitForDTMF
@@ -2003,8 +1926,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("WaitForDTMF", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.WaitForDTMF(modemID, numOfDigits, delimiter, time);
-            return result;
+            return ocx.WaitForDTMF(modemID, numOfDigits, delimiter, time);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.PlayVoice
@@ -2016,8 +1938,7 @@ namespace AxVOICEOCXLib
             }
             // voiceFile is passed by reference here, unlike the other play methods, so the
             // caller's variable may be changed by the call.
-            int result = ocx.PlayVoice(modemID, ref voiceFile, device, time, dtmfDelim, dtmfNum);
-            return result;
+            return ocx.PlayVoice(modemID, ref voiceFile, device, time, dtmfDelim, dtmfNum);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.DestroyModemObject
@@ -2027,8 +1948,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("DestroyModemObject", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.DestroyModemObject(modemID);
-            return result;
+            return ocx.DestroyModemObject(modemID);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.OpenPort
@@ -2038,8 +1958,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("OpenPort", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.OpenPort(modemID, pszPortName);
-            return result;
+            return ocx.OpenPort(modemID, pszPortName);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.ClosePort
@@ -2049,8 +1968,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("ClosePort", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.ClosePort(modemID);
-            return result;
+            return ocx.ClosePort(modemID);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.CreateHeader
@@ -2060,8 +1978,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("CreateHeader", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CreateHeader(faxID);
-            return result;
+            return ocx.CreateHeader(faxID);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.OnlineAnswer
@@ -2071,8 +1988,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("OnlineAnswer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.OnlineAnswer(modemID);
-            return result;
+            return ocx.OnlineAnswer(modemID);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.Dial
@@ -2082,8 +1998,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("Dial", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.Dial(modemID, number, time);
-            return result;
+            return ocx.Dial(modemID, number, time);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetFaxImagePage
@@ -2093,8 +2008,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetFaxImagePage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.GetFaxImagePage(faxID, pageNum, type, append, fileName);
-            return result;
+            return ocx.GetFaxImagePage(faxID, pageNum, type, append, fileName);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GenerateToneSignal
@@ -2104,8 +2018,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GenerateToneSignal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.GenerateToneSignal(modemID, firstFreq, secondFreq, amp1, amp2, duration, device);
-            return result;
+            return ocx.GenerateToneSignal(modemID, firstFreq, secondFreq, amp1, amp2, duration, device);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetModemType
@@ -2115,8 +2028,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetModemType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.GetModemType(modemID);
-            return result;
+            return ocx.GetModemType(modemID);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetDialogicBoardNum
@@ -2126,8 +2038,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetDialogicBoardNum", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.GetDialogicBoardNum();
-            return result;
+            return ocx.GetDialogicBoardNum();
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetDialogicChannelNum
@@ -2137,8 +2048,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetDialogicChannelNum", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.GetDialogicChannelNum(board);
-            return result;
+            return ocx.GetDialogicChannelNum(board);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.IsDialogicChannelFree
@@ -2148,8 +2058,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("IsDialogicChannelFree", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.IsDialogicChannelFree(board, channel);
-            return result;
+            return ocx.IsDialogicChannelFree(board, channel);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.TestDialogic
@@ -2161,8 +2070,7 @@ namespace AxVOICEOCXLib
             }
             // The three ref strings receive whatever the control writes. szPort is passed by
             // value.
-            bool result = ocx.TestDialogic(szPort, ref szClassType, ref szManufact, ref szModel);
-            return result;
+            return ocx.TestDialogic(szPort, ref szClassType, ref szManufact, ref szModel);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetPortName
@@ -2172,8 +2080,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetPortName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = ocx.GetPortName(modemID);
-            return result;
+            return ocx.GetPortName(modemID);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.RecordVoice
@@ -2183,8 +2090,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("RecordVoice", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.RecordVoice(modemID, voiceFile, device, time, startTone, toneTime);
-            return result;
+            return ocx.RecordVoice(modemID, voiceFile, device, time, startTone, toneTime);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.RecordVoiceExt
@@ -2194,8 +2100,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("RecordVoiceExt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.RecordVoiceExt(modemID, voiceFile, device, time, beep, beepTime, wAV, dataFormat, samplingRate, dtmfNum, dtmfDelim);
-            return result;
+            return ocx.RecordVoiceExt(modemID, voiceFile, device, time, beep, beepTime, wAV, dataFormat, samplingRate, dtmfNum, dtmfDelim);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetDialogicChannelIndex
@@ -2205,8 +2110,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetDialogicChannelIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.GetDialogicChannelIndex(nBoard, nChannel);
-            return result;
+            return ocx.GetDialogicChannelIndex(nBoard, nChannel);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetBicomChannelNum
@@ -2216,8 +2120,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetBicomChannelNum", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.GetBicomChannelNum(nBoard);
-            return result;
+            return ocx.GetBicomChannelNum(nBoard);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.IsBiconChannelFree
@@ -2227,8 +2130,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("IsBiconChannelFree", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.IsBiconChannelFree(nBoard, nChannel);
-            return result;
+            return ocx.IsBiconChannelFree(nBoard, nChannel);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetBicomBoardNum
@@ -2238,8 +2140,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetBicomBoardNum", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.GetBicomBoardNum();
-            return result;
+            return ocx.GetBicomBoardNum();
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetBicomAllChannelNum
@@ -2249,8 +2150,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetBicomAllChannelNum", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.GetBicomAllChannelNum();
-            return result;
+            return ocx.GetBicomAllChannelNum();
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetBicomChannelIndex
@@ -2260,8 +2160,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetBicomChannelIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.GetBicomChannelIndex(nBoard, nChannel);
-            return result;
+            return ocx.GetBicomChannelIndex(nBoard, nChannel);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.IsBrooktroutChannelFree
@@ -2271,8 +2170,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("IsBrooktroutChannelFree", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.IsBrooktroutChannelFree(nChannel);
-            return result;
+            return ocx.IsBrooktroutChannelFree(nChannel);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetBrooktroutChannelNum
@@ -2282,8 +2180,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetBrooktroutChannelNum", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.GetBrooktroutChannelNum();
-            return result;
+            return ocx.GetBrooktroutChannelNum();
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.SetBrooktroutConfigFile
@@ -2305,8 +2202,7 @@ namespace AxVOICEOCXLib
             }
             // pBuf is passed by reference together with nLen, so the control may replace the
             // caller's string.
-            short result = ocx.GetBicomChannelType(nBoard, nChannel, ref pBuf, nLen);
-            return result;
+            return ocx.GetBicomChannelType(nBoard, nChannel, ref pBuf, nLen);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.CreateModemObject
@@ -2316,8 +2212,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("CreateModemObject", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CreateModemObject(nType);
-            return result;
+            return ocx.CreateModemObject(nType);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.AvailablePorts
@@ -2327,8 +2222,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("AvailablePorts", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = ocx.AvailablePorts();
-            return result;
+            return ocx.AvailablePorts();
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetReceivedDTMFDigits
@@ -2338,8 +2232,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetReceivedDTMFDigits", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = ocx.GetReceivedDTMFDigits(modemID);
-            return result;
+            return ocx.GetReceivedDTMFDigits(modemID);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.IsPortUsed
@@ -2349,8 +2242,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("IsPortUsed", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.IsPortUsed(modemID);
-            return result;
+            return ocx.IsPortUsed(modemID);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetNumberOfImages
@@ -2360,8 +2252,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetNumberOfImages", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.GetNumberOfImages(fileName, fileType);
-            return result;
+            return ocx.GetNumberOfImages(fileName, fileType);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.ClearFaxObject
@@ -2381,8 +2272,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetMemDibPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.SetMemDibPage(faxID, pageNum, dIB);
-            return result;
+            return ocx.SetMemDibPage(faxID, pageNum, dIB);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.SetFilePage
@@ -2392,8 +2282,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetFilePage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.SetFilePage(faxID, pageNum, type, imageNum, lpszFileName);
-            return result;
+            return ocx.SetFilePage(faxID, pageNum, type, imageNum, lpszFileName);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.SetLogDir
@@ -2423,8 +2312,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetFaxCppVersionStr", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = ocx.GetFaxCppVersionStr();
-            return result;
+            return ocx.GetFaxCppVersionStr();
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.SendFaxNow
@@ -2434,8 +2322,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SendFaxNow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.SendFaxNow(modemID, faxID);
-            return result;
+            return ocx.SendFaxNow(modemID, faxID);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.CreateFaxObject
@@ -2445,8 +2332,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("CreateFaxObject", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CreateFaxObject(type, pageNum, resolution, width, length, compression, binary, ecm, colorFax, colorType);
-            return result;
+            return ocx.CreateFaxObject(type, pageNum, resolution, width, length, compression, binary, ecm, colorFax, colorType);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.ReceiveFaxNow
@@ -2456,8 +2342,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("ReceiveFaxNow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.ReceiveFaxNow(modemID);
-            return result;
+            return ocx.ReceiveFaxNow(modemID);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.GetFaxParam
@@ -2469,8 +2354,7 @@ namespace AxVOICEOCXLib
             }
             // Every ref short may be overwritten by the control. The caller's variables hold the
             // fax object's values only after the call returns.
-            int result = ocx.GetFaxParam(faxID, ref pageNum, ref resolution, ref width, ref length, ref compression, ref binary, ref bitOrder, ref ecm, ref colorFax, ref colorType);
-            return result;
+            return ocx.GetFaxParam(faxID, ref pageNum, ref resolution, ref width, ref length, ref compression, ref binary, ref bitOrder, ref ecm, ref colorFax, ref colorType);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.OffHook
@@ -2480,8 +2364,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("OffHook", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.OffHook(modemID);
-            return result;
+            return ocx.OffHook(modemID);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.Answer
@@ -2491,8 +2374,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("Answer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.Answer(modemID);
-            return result;
+            return ocx.Answer(modemID);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.HangUp
@@ -2502,8 +2384,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("HangUp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.HangUp(modemID);
-            return result;
+            return ocx.HangUp(modemID);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.TerminateProcess
@@ -2513,8 +2394,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("TerminateProcess", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.TerminateProcess(modemID);
-            return result;
+            return ocx.TerminateProcess(modemID);
         }
 
         //Wrapper for VoiceOCXLib.VoiceOCX.TestVoiceModem
@@ -2524,8 +2404,7 @@ namespace AxVOICEOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("TestVoiceModem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.TestVoiceModem(modemID);
-            return result;
+            return ocx.TestVoiceModem(modemID);
         }
 
         /// <summary>
