@@ -1092,7 +1092,7 @@ namespace AxVOICEOCXLib
             }
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GenerateToneSignalDTMF
+        //Wrapper for VOICEOCXLib.VoiceOCX.GenerateToneSignalDTMF
         public virtual int GenerateToneSignalDTMF(int modemID, short freq1, short freq2, short amp1, short amp2, short duration, short device, short dtmfNum)
         {
             // Before the control is attached, the call fails with InvalidActiveXStateException
@@ -1107,7 +1107,7 @@ namespace AxVOICEOCXLib
             return ocx.GenerateToneSignalDTMF(modemID, freq1, freq2, amp1, amp2, duration, device, dtmfNum);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SetHook
+        //Wrapper for VOICEOCXLib.VoiceOCX.SetHook
         public virtual int SetHook(int modemID, bool offHook)
         {
             if (ocx == null)
@@ -1119,7 +1119,7 @@ namespace AxVOICEOCXLib
             return ocx.SetHook(modemID, offHook);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SCBUSUnlistenTo
+        //Wrapper for VOICEOCXLib.VoiceOCX.SCBUSUnlistenTo
         public virtual int SCBUSUnlistenTo(int listenedResHandle, int listenerResHandle, int mode)
         {
             if (ocx == null)
@@ -1129,7 +1129,7 @@ namespace AxVOICEOCXLib
             return ocx.SCBUSUnlistenTo(listenedResHandle, listenerResHandle, mode);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetNumberOfLicensedPorts
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetNumberOfLicensedPorts
         public virtual int GetNumberOfLicensedPorts()
         {
             if (ocx == null)
@@ -1139,7 +1139,7 @@ namespace AxVOICEOCXLib
             return ocx.GetNumberOfLicensedPorts();
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetTestResultExt
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetTestResultExt
         public virtual int GetTestResultExt(int modemID, ref string manufacturer, ref string model, ref string modes, ref string encodingModes)
         {
             if (ocx == null)
@@ -1151,7 +1151,7 @@ namespace AxVOICEOCXLib
             return ocx.GetTestResultExt(modemID, ref manufacturer, ref model, ref modes, ref encodingModes);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetModemCommand
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetModemCommand
         public virtual string GetModemCommand(int modemID, int commandID)
         {
             if (ocx == null)
@@ -1161,7 +1161,7 @@ namespace AxVOICEOCXLib
             return ocx.GetModemCommand(modemID, commandID);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SetModemCommand
+        //Wrapper for VOICEOCXLib.VoiceOCX.SetModemCommand
         public virtual int SetModemCommand(int modemID, int commandID, string command)
         {
             if (ocx == null)
@@ -1171,7 +1171,7 @@ namespace AxVOICEOCXLib
             return ocx.SetModemCommand(modemID, commandID, command);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.PlayVoiceExt2
+        //Wrapper for VOICEOCXLib.VoiceOCX.PlayVoiceExt2
         public virtual int PlayVoiceExt2(int modemID, string voiceFile, short device, short time, short dtmfDelim, short dtmfNum, bool wAV, short dataFormat, int samplingRate, int offset, int byteLength)
         {
             if (ocx == null)
@@ -1183,7 +1183,7 @@ namespace AxVOICEOCXLib
             return ocx.PlayVoiceExt2(modemID, voiceFile, device, time, dtmfDelim, dtmfNum, wAV, dataFormat, samplingRate, offset, byteLength);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.RecordVoiceExt2
+        //Wrapper for VOICEOCXLib.VoiceOCX.RecordVoiceExt2
         public virtual int RecordVoiceExt2(int modemID, string voiceFile, short device, short time, bool beep, short beepTime, bool wAV, short dataFormat, short samplingRate, short dtmfNum, short dtmfDelim)
         {
             if (ocx == null)
@@ -1196,7 +1196,7 @@ namespace AxVOICEOCXLib
             return ocx.RecordVoiceExt2(modemID, voiceFile, device, time, beep, beepTime, wAV, dataFormat, samplingRate, dtmfNum, dtmfDelim);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SetDefaultVoiceParams
+        //Wrapper for VOICEOCXLib.VoiceOCX.SetDefaultVoiceParams
         public virtual int SetDefaultVoiceParams(int modemID, short dataFormat, short samplingRate)
         {
             if (ocx == null)
@@ -1206,7 +1206,7 @@ namespace AxVOICEOCXLib
             return ocx.SetDefaultVoiceParams(modemID, dataFormat, samplingRate);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.MakeCallISDN
+        //Wrapper for VOICEOCXLib.VoiceOCX.MakeCallISDN
         public virtual int MakeCallISDN(int modemID, string phoneNumber)
         {
             if (ocx == null)
@@ -1216,7 +1216,7 @@ namespace AxVOICEOCXLib
             return ocx.MakeCallISDN(modemID, phoneNumber);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.AboutBox
+        //Wrapper for VOICEOCXLib.VoiceOCX.AboutBox
         public virtual void AboutBox()
         {
             if (ocx == null)
@@ -1228,7 +1228,7 @@ namespace AxVOICEOCXLib
             ocx.AboutBox();
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SCBUSStopListeningTo
+        //Wrapper for VOICEOCXLib.VoiceOCX.SCBUSStopListeningTo
         public virtual int SCBUSStopListeningTo(int listenedResHandle, int listenerResHandle, int mode)
         {
             if (ocx == null)
@@ -1238,7 +1238,7 @@ namespace AxVOICEOCXLib
             return ocx.SCBUSStopListeningTo(listenedResHandle, listenerResHandle, mode);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetCallerID
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetCallerID
         public virtual string GetCallerID(int modemID)
         {
             if (ocx == null)
@@ -1248,7 +1248,7 @@ namespace AxVOICEOCXLib
             return ocx.GetCallerID(modemID);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetANI
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetANI
         public virtual string GetANI(int modemID)
         {
             if (ocx == null)
@@ -1258,7 +1258,7 @@ namespace AxVOICEOCXLib
             return ocx.GetANI(modemID);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.BlindTransferInboundCall
+        //Wrapper for VOICEOCXLib.VoiceOCX.BlindTransferInboundCall
         public virtual bool BlindTransferInboundCall(int modemID, string phoneNumber, string flashCharacter, string cancelCharacter)
         {
             if (ocx == null)
@@ -1270,7 +1270,7 @@ namespace AxVOICEOCXLib
             return ocx.BlindTransferInboundCall(modemID, phoneNumber, flashCharacter, cancelCharacter);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SetParameters
+        //Wrapper for VOICEOCXLib.VoiceOCX.SetParameters
         public virtual bool SetParameters(int modemID, int option, bool value)
         {
             if (ocx == null)
@@ -1280,7 +1280,7 @@ namespace AxVOICEOCXLib
             return ocx.SetParameters(modemID, option, value);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetParameters
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetParameters
         public virtual bool GetParameters(int modemID, int option)
         {
             if (ocx == null)
@@ -1290,7 +1290,7 @@ namespace AxVOICEOCXLib
             return ocx.GetParameters(modemID, option);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SCBUSCreateSingleFrequencyTone
+        //Wrapper for VOICEOCXLib.VoiceOCX.SCBUSCreateSingleFrequencyTone
         public virtual int SCBUSCreateSingleFrequencyTone(int resHandle, int toneID, int freq, int freqDeviation, int detectionMode)
         {
             if (ocx == null)
@@ -1300,7 +1300,7 @@ namespace AxVOICEOCXLib
             return ocx.SCBUSCreateSingleFrequencyTone(resHandle, toneID, freq, freqDeviation, detectionMode);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SCBUSCreateDualFrequencyTone
+        //Wrapper for VOICEOCXLib.VoiceOCX.SCBUSCreateDualFrequencyTone
         public virtual int SCBUSCreateDualFrequencyTone(int resHandle, int toneID, int freq1, int freq1Deviation, int freq2, int freq2Deviation, int detectionMode)
         {
             if (ocx == null)
@@ -1310,7 +1310,7 @@ namespace AxVOICEOCXLib
             return ocx.SCBUSCreateDualFrequencyTone(resHandle, toneID, freq1, freq1Deviation, freq2, freq2Deviation, detectionMode);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SCBUSCreateSingleFreqToneCad
+        //Wrapper for VOICEOCXLib.VoiceOCX.SCBUSCreateSingleFreqToneCad
         public virtual int SCBUSCreateSingleFreqToneCad(int resHandle, int toneID, int freq, int freqDeviation, int onTime, int onTimeDeviation, int offTime, int offTimeDeviation, int repeatCount)
         {
             if (ocx == null)
@@ -1320,7 +1320,7 @@ namespace AxVOICEOCXLib
             return ocx.SCBUSCreateSingleFreqToneCad(resHandle, toneID, freq, freqDeviation, onTime, onTimeDeviation, offTime, offTimeDeviation, repeatCount);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SCBUSCreateDualFreqToneCad
+        //Wrapper for VOICEOCXLib.VoiceOCX.SCBUSCreateDualFreqToneCad
         public virtual int SCBUSCreateDualFreqToneCad(int resHandle, int toneID, short freq1, int freq1Deviation, int freq2, int freq2Deviation, int onTime, int onTimeDeviation, int offTime, int offTimeDeviation, int repeatCount)
         {
             if (ocx == null)
@@ -1332,7 +1332,7 @@ namespace AxVOICEOCXLib
             return ocx.SCBUSCreateDualFreqToneCad(resHandle, toneID, freq1, freq1Deviation, freq2, freq2Deviation, onTime, onTimeDeviation, offTime, offTimeDeviation, repeatCount);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.CreateSingleFrequencyTone
+        //Wrapper for VOICEOCXLib.VoiceOCX.CreateSingleFrequencyTone
         public virtual int CreateSingleFrequencyTone(int modemID, int toneID, int freq, int freqDeviation, int detectionMode)
         {
             if (ocx == null)
@@ -1342,7 +1342,7 @@ namespace AxVOICEOCXLib
             return ocx.CreateSingleFrequencyTone(modemID, toneID, freq, freqDeviation, detectionMode);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.CreateDualFrequencyTone
+        //Wrapper for VOICEOCXLib.VoiceOCX.CreateDualFrequencyTone
         public virtual int CreateDualFrequencyTone(int modemID, int toneID, int freq1, int freq1Deviation, int freq2, int freq2Deviation, int detectionMode)
         {
             if (ocx == null)
@@ -1352,7 +1352,7 @@ namespace AxVOICEOCXLib
             return ocx.CreateDualFrequencyTone(modemID, toneID, freq1, freq1Deviation, freq2, freq2Deviation, detectionMode);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.CreateSingleFreqToneCad
+        //Wrapper for VOICEOCXLib.VoiceOCX.CreateSingleFreqToneCad
         public virtual int CreateSingleFreqToneCad(int modemID, int toneID, int freq, int freqDeviation, int onTime, int onTimeDeviation, int offTime, int offTimeDeviation, int repeatCount)
         {
             if (ocx == null)
@@ -1362,7 +1362,7 @@ namespace AxVOICEOCXLib
             return ocx.CreateSingleFreqToneCad(modemID, toneID, freq, freqDeviation, onTime, onTimeDeviation, offTime, offTimeDeviation, repeatCount);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.CreateDualFreqToneCad
+        //Wrapper for VOICEOCXLib.VoiceOCX.CreateDualFreqToneCad
         public virtual int CreateDualFreqToneCad(int modemID, int toneID, short freq1, int freq1Deviation, int freq2, int freq2Deviation, int onTime, int onTimeDeviation, int offTime, int offTimeDeviation, int repeatCount)
         {
             if (ocx == null)
@@ -1374,7 +1374,7 @@ namespace AxVOICEOCXLib
             return ocx.CreateDualFreqToneCad(modemID, toneID, freq1, freq1Deviation, freq2, freq2Deviation, onTime, onTimeDeviation, offTime, offTimeDeviation, repeatCount);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetLastError
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetLastError
         public virtual int GetLastError(int modemID)
         {
             if (ocx == null)
@@ -1384,7 +1384,7 @@ namespace AxVOICEOCXLib
             return ocx.GetLastError(modemID);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetCallerIDCommand
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetCallerIDCommand
         public virtual string GetCallerIDCommand(int modemID)
         {
             if (ocx == null)
@@ -1394,7 +1394,7 @@ namespace AxVOICEOCXLib
             return ocx.GetCallerIDCommand(modemID);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SetCallerIDCommand
+        //Wrapper for VOICEOCXLib.VoiceOCX.SetCallerIDCommand
         public virtual int SetCallerIDCommand(int modemID, string command)
         {
             if (ocx == null)
@@ -1404,7 +1404,7 @@ namespace AxVOICEOCXLib
             return ocx.SetCallerIDCommand(modemID, command);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.PlayVoiceExt
+        //Wrapper for VOICEOCXLib.VoiceOCX.PlayVoiceExt
         public virtual int PlayVoiceExt(int modemID, string voiceFile, short device, short time, short dtmfDelim, short dtmfNum, bool wAV, short dataFormat, int samplingRate)
         {
             if (ocx == null)
@@ -1414,7 +1414,7 @@ namespace AxVOICEOCXLib
             return ocx.PlayVoiceExt(modemID, voiceFile, device, time, dtmfDelim, dtmfNum, wAV, dataFormat, samplingRate);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.MSIOpenBoard
+        //Wrapper for VOICEOCXLib.VoiceOCX.MSIOpenBoard
         public virtual int MSIOpenBoard(short boardNumber)
         {
             if (ocx == null)
@@ -1424,7 +1424,7 @@ namespace AxVOICEOCXLib
             return ocx.MSIOpenBoard(boardNumber);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.MSICloseBoard
+        //Wrapper for VOICEOCXLib.VoiceOCX.MSICloseBoard
         public virtual bool MSICloseBoard(int boardHandle)
         {
             if (ocx == null)
@@ -1434,7 +1434,7 @@ namespace AxVOICEOCXLib
             return ocx.MSICloseBoard(boardHandle);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.MSIRingStation
+        //Wrapper for VOICEOCXLib.VoiceOCX.MSIRingStation
         public virtual bool MSIRingStation(int modemID, short ringNum)
         {
             if (ocx == null)
@@ -1444,7 +1444,7 @@ namespace AxVOICEOCXLib
             return ocx.MSIRingStation(modemID, ringNum);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.MSIRingStationEx
+        //Wrapper for VOICEOCXLib.VoiceOCX.MSIRingStationEx
         public virtual bool MSIRingStationEx(int modemID, short ringNum, int distinctiveRingID)
         {
             if (ocx == null)
@@ -1454,7 +1454,7 @@ namespace AxVOICEOCXLib
             return ocx.MSIRingStationEx(modemID, ringNum, distinctiveRingID);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.MSIRingStationCallerID
+        //Wrapper for VOICEOCXLib.VoiceOCX.MSIRingStationCallerID
         public virtual bool MSIRingStationCallerID(int modemID, short ringNum, int distinctiveRingID, string callerIDInfo)
         {
             if (ocx == null)
@@ -1464,7 +1464,7 @@ namespace AxVOICEOCXLib
             return ocx.MSIRingStationCallerID(modemID, ringNum, distinctiveRingID, callerIDInfo);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.MSIEstablishConference
+        //Wrapper for VOICEOCXLib.VoiceOCX.MSIEstablishConference
         public virtual int MSIEstablishConference(int modemID, int boardHandle, int resType, int confAttr, int confPartyAttr)
         {
             if (ocx == null)
@@ -1474,7 +1474,7 @@ namespace AxVOICEOCXLib
             return ocx.MSIEstablishConference(modemID, boardHandle, resType, confAttr, confPartyAttr);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.MSIDeleteConference
+        //Wrapper for VOICEOCXLib.VoiceOCX.MSIDeleteConference
         public virtual bool MSIDeleteConference(int modemID, int boardHandle, int confID)
         {
             if (ocx == null)
@@ -1484,7 +1484,7 @@ namespace AxVOICEOCXLib
             return ocx.MSIDeleteConference(modemID, boardHandle, confID);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.MSIAddToConference
+        //Wrapper for VOICEOCXLib.VoiceOCX.MSIAddToConference
         public virtual bool MSIAddToConference(int modemID, int boardHandle, int resType, int confID, int attr)
         {
             if (ocx == null)
@@ -1494,7 +1494,7 @@ namespace AxVOICEOCXLib
             return ocx.MSIAddToConference(modemID, boardHandle, resType, confID, attr);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.MSIRemoveFromConference
+        //Wrapper for VOICEOCXLib.VoiceOCX.MSIRemoveFromConference
         public virtual bool MSIRemoveFromConference(int modemID, int boardHandle, int resType, int confID)
         {
             if (ocx == null)
@@ -1504,7 +1504,7 @@ namespace AxVOICEOCXLib
             return ocx.MSIRemoveFromConference(modemID, boardHandle, resType, confID);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.MSISetConferencePartyAttr
+        //Wrapper for VOICEOCXLib.VoiceOCX.MSISetConferencePartyAttr
         public virtual bool MSISetConferencePartyAttr(int modemID, int boardHandle, int resType, int confID, int attr)
         {
             if (ocx == null)
@@ -1514,7 +1514,7 @@ namespace AxVOICEOCXLib
             return ocx.MSISetConferencePartyAttr(modemID, boardHandle, resType, confID, attr);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.MSIGetConferencePartyAttr
+        //Wrapper for VOICEOCXLib.VoiceOCX.MSIGetConferencePartyAttr
         public virtual int MSIGetConferencePartyAttr(int modemID, int boardHandle, int resType, int confID)
         {
             if (ocx == null)
@@ -1524,7 +1524,7 @@ namespace AxVOICEOCXLib
             return ocx.MSIGetConferencePartyAttr(modemID, boardHandle, resType, confID);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.MSIGenerateZipTone
+        //Wrapper for VOICEOCXLib.VoiceOCX.MSIGenerateZipTone
         public virtual bool MSIGenerateZipTone(int modemID)
         {
             if (ocx == null)
@@ -1534,7 +1534,7 @@ namespace AxVOICEOCXLib
             return ocx.MSIGenerateZipTone(modemID);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.MSISwitchMessageWaitingLight
+        //Wrapper for VOICEOCXLib.VoiceOCX.MSISwitchMessageWaitingLight
         public virtual bool MSISwitchMessageWaitingLight(int modemID, bool on)
         {
             if (ocx == null)
@@ -1544,7 +1544,7 @@ namespace AxVOICEOCXLib
             return ocx.MSISwitchMessageWaitingLight(modemID, on);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.MSISetStationVolume
+        //Wrapper for VOICEOCXLib.VoiceOCX.MSISetStationVolume
         public virtual bool MSISetStationVolume(int modemID, int volChange)
         {
             if (ocx == null)
@@ -1554,7 +1554,7 @@ namespace AxVOICEOCXLib
             return ocx.MSISetStationVolume(modemID, volChange);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetBrooktroutChannelType
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetBrooktroutChannelType
         public virtual short GetBrooktroutChannelType(short nChannel, ref string pBuf, short nLen)
         {
             if (ocx == null)
@@ -1566,7 +1566,7 @@ namespace AxVOICEOCXLib
             return ocx.GetBrooktroutChannelType(nChannel, ref pBuf, nLen);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SetBCMToneFile
+        //Wrapper for VOICEOCXLib.VoiceOCX.SetBCMToneFile
         public virtual void SetBCMToneFile(int modemID, string lpszTones)
         {
             if (ocx == null)
@@ -1576,7 +1576,7 @@ namespace AxVOICEOCXLib
             ocx.SetBCMToneFile(modemID, lpszTones);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetNMSAllChannelNum
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetNMSAllChannelNum
         public virtual short GetNMSAllChannelNum()
         {
             if (ocx == null)
@@ -1586,7 +1586,7 @@ namespace AxVOICEOCXLib
             return ocx.GetNMSAllChannelNum();
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetNMSBoardNum
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetNMSBoardNum
         public virtual short GetNMSBoardNum()
         {
             if (ocx == null)
@@ -1596,7 +1596,7 @@ namespace AxVOICEOCXLib
             return ocx.GetNMSBoardNum();
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetNMSChannelNum
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetNMSChannelNum
         public virtual short GetNMSChannelNum(short nBoard)
         {
             if (ocx == null)
@@ -1606,7 +1606,7 @@ namespace AxVOICEOCXLib
             return ocx.GetNMSChannelNum(nBoard);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetNMSChannelType
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetNMSChannelType
         public virtual short GetNMSChannelType(short nBoard, short nChannel, ref string pBuf, short nLen)
         {
             if (ocx == null)
@@ -1618,7 +1618,7 @@ namespace AxVOICEOCXLib
             return ocx.GetNMSChannelType(nBoard, nChannel, ref pBuf, nLen);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetNMSChannelIndex
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetNMSChannelIndex
         public virtual short GetNMSChannelIndex(short nBoard, short nChannel)
         {
             if (ocx == null)
@@ -1628,7 +1628,7 @@ namespace AxVOICEOCXLib
             return ocx.GetNMSChannelIndex(nBoard, nChannel);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.IsNMSChannelFree
+        //Wrapper for VOICEOCXLib.VoiceOCX.IsNMSChannelFree
         public virtual bool IsNMSChannelFree(short nBoard, short nChannel)
         {
             if (ocx == null)
@@ -1638,7 +1638,7 @@ namespace AxVOICEOCXLib
             return ocx.IsNMSChannelFree(nBoard, nChannel);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SetNMSProtocol
+        //Wrapper for VOICEOCXLib.VoiceOCX.SetNMSProtocol
         public virtual void SetNMSProtocol(string szProtocol)
         {
             if (ocx == null)
@@ -1648,7 +1648,7 @@ namespace AxVOICEOCXLib
             ocx.SetNMSProtocol(szProtocol);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SetSilenceDetectionParms
+        //Wrapper for VOICEOCXLib.VoiceOCX.SetSilenceDetectionParms
         public virtual int SetSilenceDetectionParms(int modemID, short silence, short maxSilenceTime)
         {
             if (ocx == null)
@@ -1658,7 +1658,7 @@ namespace AxVOICEOCXLib
             return ocx.SetSilenceDetectionParms(modemID, silence, maxSilenceTime);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SetDIDDigitNumber
+        //Wrapper for VOICEOCXLib.VoiceOCX.SetDIDDigitNumber
         public virtual int SetDIDDigitNumber(int modemID, short digitNumber)
         {
             if (ocx == null)
@@ -1668,7 +1668,7 @@ namespace AxVOICEOCXLib
             return ocx.SetDIDDigitNumber(modemID, digitNumber);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetDIDDigits
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetDIDDigits
         public virtual string GetDIDDigits(int modemID)
         {
             if (ocx == null)
@@ -1678,7 +1678,7 @@ namespace AxVOICEOCXLib
             return ocx.GetDIDDigits(modemID);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SetFaxDetectionTimeout
+        //Wrapper for VOICEOCXLib.VoiceOCX.SetFaxDetectionTimeout
         public virtual int SetFaxDetectionTimeout(int modemID, int timeout)
         {
             if (ocx == null)
@@ -1688,7 +1688,7 @@ namespace AxVOICEOCXLib
             return ocx.SetFaxDetectionTimeout(modemID, timeout);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SetDialogicLineType
+        //Wrapper for VOICEOCXLib.VoiceOCX.SetDialogicLineType
         public virtual int SetDialogicLineType(int modemID, int lineType)
         {
             if (ocx == null)
@@ -1698,7 +1698,7 @@ namespace AxVOICEOCXLib
             return ocx.SetDialogicLineType(modemID, lineType);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetDialogicLineType
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetDialogicLineType
         public virtual int GetDialogicLineType(int modemID)
         {
             if (ocx == null)
@@ -1708,7 +1708,7 @@ namespace AxVOICEOCXLib
             return ocx.GetDialogicLineType(modemID);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetDialogicProtocol
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetDialogicProtocol
         public virtual string GetDialogicProtocol(int modemID)
         {
             if (ocx == null)
@@ -1718,7 +1718,7 @@ namespace AxVOICEOCXLib
             return ocx.GetDialogicProtocol(modemID);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SetDialogicProtocol
+        //Wrapper for VOICEOCXLib.VoiceOCX.SetDialogicProtocol
         public virtual int SetDialogicProtocol(int modemID, string protocol)
         {
             if (ocx == null)
@@ -1728,7 +1728,7 @@ namespace AxVOICEOCXLib
             return ocx.SetDialogicProtocol(modemID, protocol);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.ConnectChannels
+        //Wrapper for VOICEOCXLib.VoiceOCX.ConnectChannels
         public virtual bool ConnectChannels(int modemId1, int modemId2)
         {
             if (ocx == null)
@@ -1738,7 +1738,7 @@ namespace AxVOICEOCXLib
             return ocx.ConnectChannels(modemId1, modemId2);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.DisconnectChannels
+        //Wrapper for VOICEOCXLib.VoiceOCX.DisconnectChannels
         public virtual bool DisconnectChannels(int modemId1, int modemId2)
         {
             if (ocx == null)
@@ -1748,7 +1748,7 @@ namespace AxVOICEOCXLib
             return ocx.DisconnectChannels(modemId1, modemId2);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.ConnectLineInterfaceToDSP
+        //Wrapper for VOICEOCXLib.VoiceOCX.ConnectLineInterfaceToDSP
         public virtual bool ConnectLineInterfaceToDSP(int modemId1, int modemId2, int mode)
         {
             if (ocx == null)
@@ -1758,7 +1758,7 @@ namespace AxVOICEOCXLib
             return ocx.ConnectLineInterfaceToDSP(modemId1, modemId2, mode);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.ConnectDSPToLineInterface
+        //Wrapper for VOICEOCXLib.VoiceOCX.ConnectDSPToLineInterface
         public virtual bool ConnectDSPToLineInterface(int modemId1, int modemId2, int mode)
         {
             if (ocx == null)
@@ -1768,7 +1768,7 @@ namespace AxVOICEOCXLib
             return ocx.ConnectDSPToLineInterface(modemId1, modemId2, mode);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.DisconnectLineInterfaceFromDSP
+        //Wrapper for VOICEOCXLib.VoiceOCX.DisconnectLineInterfaceFromDSP
         public virtual bool DisconnectLineInterfaceFromDSP(int modemId1, int modemId2, int mode)
         {
             if (ocx == null)
@@ -1778,7 +1778,7 @@ namespace AxVOICEOCXLib
             return ocx.DisconnectLineInterfaceFromDSP(modemId1, modemId2, mode);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.DisconnectDSPFromLineInterface
+        //Wrapper for VOICEOCXLib.VoiceOCX.DisconnectDSPFromLineInterface
         public virtual bool DisconnectDSPFromLineInterface(int modemId1, int modemId2, int mode)
         {
             if (ocx == null)
@@ -1788,7 +1788,7 @@ namespace AxVOICEOCXLib
             return ocx.DisconnectDSPFromLineInterface(modemId1, modemId2, mode);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.TransferInboundCall
+        //Wrapper for VOICEOCXLib.VoiceOCX.TransferInboundCall
         public virtual int TransferInboundCall(int modemID, string phoneNumber, string flashCharacter, string cancelCharacter)
         {
             if (ocx == null)
@@ -1798,7 +1798,7 @@ namespace AxVOICEOCXLib
             return ocx.TransferInboundCall(modemID, phoneNumber, flashCharacter, cancelCharacter);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SCBUSEnumerateResources
+        //Wrapper for VOICEOCXLib.VoiceOCX.SCBUSEnumerateResources
         public virtual string SCBUSEnumerateResources(int resourceType)
         {
             if (ocx == null)
@@ -1808,7 +1808,7 @@ namespace AxVOICEOCXLib
             return ocx.SCBUSEnumerateResources(resourceType);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SCBUSSetResourceRoutingMode
+        //Wrapper for VOICEOCXLib.VoiceOCX.SCBUSSetResourceRoutingMode
         public virtual int SCBUSSetResourceRoutingMode(int routingMode)
         {
             if (ocx == null)
@@ -1818,7 +1818,7 @@ namespace AxVOICEOCXLib
             return ocx.SCBUSSetResourceRoutingMode(routingMode);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SCBUSGetResourceStatus
+        //Wrapper for VOICEOCXLib.VoiceOCX.SCBUSGetResourceStatus
         public virtual int SCBUSGetResourceStatus(string resourceName, int resourceType)
         {
             if (ocx == null)
@@ -1828,7 +1828,7 @@ namespace AxVOICEOCXLib
             return ocx.SCBUSGetResourceStatus(resourceName, resourceType);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SCBUSOpenResource
+        //Wrapper for VOICEOCXLib.VoiceOCX.SCBUSOpenResource
         public virtual int SCBUSOpenResource(string resourceName, int resourceType, int lineType, string protocol)
         {
             if (ocx == null)
@@ -1838,7 +1838,7 @@ namespace AxVOICEOCXLib
             return ocx.SCBUSOpenResource(resourceName, resourceType, lineType, protocol);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SCBUSCloseResource
+        //Wrapper for VOICEOCXLib.VoiceOCX.SCBUSCloseResource
         public virtual int SCBUSCloseResource(int resourceHandle)
         {
             if (ocx == null)
@@ -1848,7 +1848,7 @@ namespace AxVOICEOCXLib
             return ocx.SCBUSCloseResource(resourceHandle);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SCBUSAttachResourceToMODEMOBJ
+        //Wrapper for VOICEOCXLib.VoiceOCX.SCBUSAttachResourceToMODEMOBJ
         public virtual int SCBUSAttachResourceToMODEMOBJ(int mODEMOBJ, int resHandle)
         {
             if (ocx == null)
@@ -1858,7 +1858,7 @@ namespace AxVOICEOCXLib
             return ocx.SCBUSAttachResourceToMODEMOBJ(mODEMOBJ, resHandle);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SCBUSDetachResourceFromMODEMOBJ
+        //Wrapper for VOICEOCXLib.VoiceOCX.SCBUSDetachResourceFromMODEMOBJ
         public virtual int SCBUSDetachResourceFromMODEMOBJ(int mODEMOBJ, int resourceHandle)
         {
             if (ocx == null)
@@ -1868,7 +1868,7 @@ namespace AxVOICEOCXLib
             return ocx.SCBUSDetachResourceFromMODEMOBJ(mODEMOBJ, resourceHandle);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SCBUSListenTo
+        //Wrapper for VOICEOCXLib.VoiceOCX.SCBUSListenTo
         public virtual int SCBUSListenTo(int listenedResHandle, int listenerResHandle, int mode)
         {
             if (ocx == null)
@@ -1878,7 +1878,7 @@ namespace AxVOICEOCXLib
             return ocx.SCBUSListenTo(listenedResHandle, listenerResHandle, mode);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetTestResult
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetTestResult
         public virtual int GetTestResult(int modemID, ref string manufacturer, ref string model, ref string modes)
         {
             if (ocx == null)
@@ -1888,7 +1888,7 @@ namespace AxVOICEOCXLib
             return ocx.GetTestResult(modemID, ref manufacturer, ref model, ref modes);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.WaitForRings
+        //Wrapper for VOICEOCXLib.VoiceOCX.WaitForRings
         public virtual int WaitForRings(int modemID, short rings)
         {
             if (ocx == null)
@@ -1898,7 +1898,7 @@ namespace AxVOICEOCXLib
             return ocx.WaitForRings(modemID, rings);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.EnableLog
+        //Wrapper for VOICEOCXLib.VoiceOCX.EnableLog
         public virtual int EnableLog(int modemID, bool enable)
         {
             if (ocx == null)
@@ -1908,7 +1908,7 @@ namespace AxVOICEOCXLib
             return ocx.EnableLog(modemID, enable);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SendDTMF
+        //Wrapper for VOICEOCXLib.VoiceOCX.SendDTMF
         public virtual int SendDTMF(int modemID, ref string dTMFDigits, short time)
         {
             if (ocx == null)
@@ -1919,7 +1919,7 @@ namespace AxVOICEOCXLib
             return ocx.SendDTMF(modemID, ref dTMFDigits, time);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.WaitForDTMF
+        //Wrapper for VOICEOCXLib.VoiceOCX.WaitForDTMF
         public virtual int WaitForDTMF(int modemID, short numOfDigits, short delimiter, short time)
         {
             if (ocx == null)
@@ -1929,7 +1929,7 @@ namespace AxVOICEOCXLib
             return ocx.WaitForDTMF(modemID, numOfDigits, delimiter, time);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.PlayVoice
+        //Wrapper for VOICEOCXLib.VoiceOCX.PlayVoice
         public virtual int PlayVoice(int modemID, ref string voiceFile, short device, short time, short dtmfDelim, short dtmfNum)
         {
             if (ocx == null)
@@ -1941,7 +1941,7 @@ namespace AxVOICEOCXLib
             return ocx.PlayVoice(modemID, ref voiceFile, device, time, dtmfDelim, dtmfNum);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.DestroyModemObject
+        //Wrapper for VOICEOCXLib.VoiceOCX.DestroyModemObject
         public virtual int DestroyModemObject(int modemID)
         {
             if (ocx == null)
@@ -1951,7 +1951,7 @@ namespace AxVOICEOCXLib
             return ocx.DestroyModemObject(modemID);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.OpenPort
+        //Wrapper for VOICEOCXLib.VoiceOCX.OpenPort
         public virtual int OpenPort(int modemID, string pszPortName)
         {
             if (ocx == null)
@@ -1961,7 +1961,7 @@ namespace AxVOICEOCXLib
             return ocx.OpenPort(modemID, pszPortName);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.ClosePort
+        //Wrapper for VOICEOCXLib.VoiceOCX.ClosePort
         public virtual int ClosePort(int modemID)
         {
             if (ocx == null)
@@ -1971,7 +1971,7 @@ namespace AxVOICEOCXLib
             return ocx.ClosePort(modemID);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.CreateHeader
+        //Wrapper for VOICEOCXLib.VoiceOCX.CreateHeader
         public virtual int CreateHeader(int faxID)
         {
             if (ocx == null)
@@ -1981,7 +1981,7 @@ namespace AxVOICEOCXLib
             return ocx.CreateHeader(faxID);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.OnlineAnswer
+        //Wrapper for VOICEOCXLib.VoiceOCX.OnlineAnswer
         public virtual int OnlineAnswer(int modemID)
         {
             if (ocx == null)
@@ -1991,7 +1991,7 @@ namespace AxVOICEOCXLib
             return ocx.OnlineAnswer(modemID);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.Dial
+        //Wrapper for VOICEOCXLib.VoiceOCX.Dial
         public virtual int Dial(int modemID, string number, short time)
         {
             if (ocx == null)
@@ -2001,7 +2001,7 @@ namespace AxVOICEOCXLib
             return ocx.Dial(modemID, number, time);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetFaxImagePage
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetFaxImagePage
         public virtual int GetFaxImagePage(int faxID, short pageNum, short type, bool append, string fileName)
         {
             if (ocx == null)
@@ -2011,7 +2011,7 @@ namespace AxVOICEOCXLib
             return ocx.GetFaxImagePage(faxID, pageNum, type, append, fileName);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GenerateToneSignal
+        //Wrapper for VOICEOCXLib.VoiceOCX.GenerateToneSignal
         public virtual int GenerateToneSignal(int modemID, short firstFreq, short secondFreq, short amp1, short amp2, short duration, short device)
         {
             if (ocx == null)
@@ -2021,7 +2021,7 @@ namespace AxVOICEOCXLib
             return ocx.GenerateToneSignal(modemID, firstFreq, secondFreq, amp1, amp2, duration, device);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetModemType
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetModemType
         public virtual short GetModemType(int modemID)
         {
             if (ocx == null)
@@ -2031,7 +2031,7 @@ namespace AxVOICEOCXLib
             return ocx.GetModemType(modemID);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetDialogicBoardNum
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetDialogicBoardNum
         public virtual short GetDialogicBoardNum()
         {
             if (ocx == null)
@@ -2041,7 +2041,7 @@ namespace AxVOICEOCXLib
             return ocx.GetDialogicBoardNum();
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetDialogicChannelNum
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetDialogicChannelNum
         public virtual short GetDialogicChannelNum(short board)
         {
             if (ocx == null)
@@ -2051,7 +2051,7 @@ namespace AxVOICEOCXLib
             return ocx.GetDialogicChannelNum(board);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.IsDialogicChannelFree
+        //Wrapper for VOICEOCXLib.VoiceOCX.IsDialogicChannelFree
         public virtual bool IsDialogicChannelFree(short board, short channel)
         {
             if (ocx == null)
@@ -2061,7 +2061,7 @@ namespace AxVOICEOCXLib
             return ocx.IsDialogicChannelFree(board, channel);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.TestDialogic
+        //Wrapper for VOICEOCXLib.VoiceOCX.TestDialogic
         public virtual bool TestDialogic(string szPort, ref string szClassType, ref string szManufact, ref string szModel)
         {
             if (ocx == null)
@@ -2073,7 +2073,7 @@ namespace AxVOICEOCXLib
             return ocx.TestDialogic(szPort, ref szClassType, ref szManufact, ref szModel);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetPortName
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetPortName
         public virtual string GetPortName(int modemID)
         {
             if (ocx == null)
@@ -2083,7 +2083,7 @@ namespace AxVOICEOCXLib
             return ocx.GetPortName(modemID);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.RecordVoice
+        //Wrapper for VOICEOCXLib.VoiceOCX.RecordVoice
         public virtual int RecordVoice(int modemID, string voiceFile, short device, short time, bool startTone, short toneTime)
         {
             if (ocx == null)
@@ -2093,7 +2093,7 @@ namespace AxVOICEOCXLib
             return ocx.RecordVoice(modemID, voiceFile, device, time, startTone, toneTime);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.RecordVoiceExt
+        //Wrapper for VOICEOCXLib.VoiceOCX.RecordVoiceExt
         public virtual int RecordVoiceExt(int modemID, string voiceFile, short device, short time, bool beep, short beepTime, bool wAV, short dataFormat, short samplingRate, short dtmfNum, short dtmfDelim)
         {
             if (ocx == null)
@@ -2103,7 +2103,7 @@ namespace AxVOICEOCXLib
             return ocx.RecordVoiceExt(modemID, voiceFile, device, time, beep, beepTime, wAV, dataFormat, samplingRate, dtmfNum, dtmfDelim);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetDialogicChannelIndex
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetDialogicChannelIndex
         public virtual short GetDialogicChannelIndex(short nBoard, short nChannel)
         {
             if (ocx == null)
@@ -2113,7 +2113,7 @@ namespace AxVOICEOCXLib
             return ocx.GetDialogicChannelIndex(nBoard, nChannel);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetBicomChannelNum
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetBicomChannelNum
         public virtual short GetBicomChannelNum(short nBoard)
         {
             if (ocx == null)
@@ -2123,7 +2123,7 @@ namespace AxVOICEOCXLib
             return ocx.GetBicomChannelNum(nBoard);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.IsBiconChannelFree
+        //Wrapper for VOICEOCXLib.VoiceOCX.IsBiconChannelFree
         public virtual bool IsBiconChannelFree(short nBoard, short nChannel)
         {
             if (ocx == null)
@@ -2133,7 +2133,7 @@ namespace AxVOICEOCXLib
             return ocx.IsBiconChannelFree(nBoard, nChannel);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetBicomBoardNum
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetBicomBoardNum
         public virtual short GetBicomBoardNum()
         {
             if (ocx == null)
@@ -2143,7 +2143,7 @@ namespace AxVOICEOCXLib
             return ocx.GetBicomBoardNum();
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetBicomAllChannelNum
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetBicomAllChannelNum
         public virtual short GetBicomAllChannelNum()
         {
             if (ocx == null)
@@ -2153,7 +2153,7 @@ namespace AxVOICEOCXLib
             return ocx.GetBicomAllChannelNum();
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetBicomChannelIndex
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetBicomChannelIndex
         public virtual short GetBicomChannelIndex(short nBoard, short nChannel)
         {
             if (ocx == null)
@@ -2163,7 +2163,7 @@ namespace AxVOICEOCXLib
             return ocx.GetBicomChannelIndex(nBoard, nChannel);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.IsBrooktroutChannelFree
+        //Wrapper for VOICEOCXLib.VoiceOCX.IsBrooktroutChannelFree
         public virtual bool IsBrooktroutChannelFree(short nChannel)
         {
             if (ocx == null)
@@ -2173,7 +2173,7 @@ namespace AxVOICEOCXLib
             return ocx.IsBrooktroutChannelFree(nChannel);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetBrooktroutChannelNum
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetBrooktroutChannelNum
         public virtual short GetBrooktroutChannelNum()
         {
             if (ocx == null)
@@ -2183,7 +2183,7 @@ namespace AxVOICEOCXLib
             return ocx.GetBrooktroutChannelNum();
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SetBrooktroutConfigFile
+        //Wrapper for VOICEOCXLib.VoiceOCX.SetBrooktroutConfigFile
         public virtual void SetBrooktroutConfigFile(string lpszConfig)
         {
             if (ocx == null)
@@ -2193,7 +2193,7 @@ namespace AxVOICEOCXLib
             ocx.SetBrooktroutConfigFile(lpszConfig);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetBicomChannelType
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetBicomChannelType
         public virtual short GetBicomChannelType(short nBoard, short nChannel, ref string pBuf, short nLen)
         {
             if (ocx == null)
@@ -2205,7 +2205,7 @@ namespace AxVOICEOCXLib
             return ocx.GetBicomChannelType(nBoard, nChannel, ref pBuf, nLen);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.CreateModemObject
+        //Wrapper for VOICEOCXLib.VoiceOCX.CreateModemObject
         public virtual int CreateModemObject(short nType)
         {
             if (ocx == null)
@@ -2215,7 +2215,7 @@ namespace AxVOICEOCXLib
             return ocx.CreateModemObject(nType);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.AvailablePorts
+        //Wrapper for VOICEOCXLib.VoiceOCX.AvailablePorts
         public virtual string AvailablePorts()
         {
             if (ocx == null)
@@ -2225,7 +2225,7 @@ namespace AxVOICEOCXLib
             return ocx.AvailablePorts();
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetReceivedDTMFDigits
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetReceivedDTMFDigits
         public virtual string GetReceivedDTMFDigits(int modemID)
         {
             if (ocx == null)
@@ -2235,7 +2235,7 @@ namespace AxVOICEOCXLib
             return ocx.GetReceivedDTMFDigits(modemID);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.IsPortUsed
+        //Wrapper for VOICEOCXLib.VoiceOCX.IsPortUsed
         public virtual bool IsPortUsed(int modemID)
         {
             if (ocx == null)
@@ -2245,7 +2245,7 @@ namespace AxVOICEOCXLib
             return ocx.IsPortUsed(modemID);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetNumberOfImages
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetNumberOfImages
         public virtual int GetNumberOfImages(string fileName, short fileType)
         {
             if (ocx == null)
@@ -2255,7 +2255,7 @@ namespace AxVOICEOCXLib
             return ocx.GetNumberOfImages(fileName, fileType);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.ClearFaxObject
+        //Wrapper for VOICEOCXLib.VoiceOCX.ClearFaxObject
         public virtual void ClearFaxObject(int faxID)
         {
             if (ocx == null)
@@ -2265,7 +2265,7 @@ namespace AxVOICEOCXLib
             ocx.ClearFaxObject(faxID);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SetMemDibPage
+        //Wrapper for VOICEOCXLib.VoiceOCX.SetMemDibPage
         public virtual int SetMemDibPage(int faxID, short pageNum, int dIB)
         {
             if (ocx == null)
@@ -2275,7 +2275,7 @@ namespace AxVOICEOCXLib
             return ocx.SetMemDibPage(faxID, pageNum, dIB);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SetFilePage
+        //Wrapper for VOICEOCXLib.VoiceOCX.SetFilePage
         public virtual int SetFilePage(int faxID, int pageNum, short type, short imageNum, string lpszFileName)
         {
             if (ocx == null)
@@ -2285,7 +2285,7 @@ namespace AxVOICEOCXLib
             return ocx.SetFilePage(faxID, pageNum, type, imageNum, lpszFileName);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SetLogDir
+        //Wrapper for VOICEOCXLib.VoiceOCX.SetLogDir
         public virtual void SetLogDir(string lpszLogDir)
         {
             if (ocx == null)
@@ -2295,7 +2295,7 @@ namespace AxVOICEOCXLib
             ocx.SetLogDir(lpszLogDir);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SetFaxObjDir
+        //Wrapper for VOICEOCXLib.VoiceOCX.SetFaxObjDir
         public virtual void SetFaxObjDir(string lpszObjDir)
         {
             if (ocx == null)
@@ -2305,7 +2305,7 @@ namespace AxVOICEOCXLib
             ocx.SetFaxObjDir(lpszObjDir);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetFaxCppVersionStr
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetFaxCppVersionStr
         public virtual string GetFaxCppVersionStr()
         {
             if (ocx == null)
@@ -2315,7 +2315,7 @@ namespace AxVOICEOCXLib
             return ocx.GetFaxCppVersionStr();
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.SendFaxNow
+        //Wrapper for VOICEOCXLib.VoiceOCX.SendFaxNow
         public virtual int SendFaxNow(int modemID, int faxID)
         {
             if (ocx == null)
@@ -2325,7 +2325,7 @@ namespace AxVOICEOCXLib
             return ocx.SendFaxNow(modemID, faxID);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.CreateFaxObject
+        //Wrapper for VOICEOCXLib.VoiceOCX.CreateFaxObject
         public virtual int CreateFaxObject(short type, short pageNum, short resolution, short width, short length, short compression, short binary, short ecm, short colorFax, short colorType)
         {
             if (ocx == null)
@@ -2335,7 +2335,7 @@ namespace AxVOICEOCXLib
             return ocx.CreateFaxObject(type, pageNum, resolution, width, length, compression, binary, ecm, colorFax, colorType);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.ReceiveFaxNow
+        //Wrapper for VOICEOCXLib.VoiceOCX.ReceiveFaxNow
         public virtual int ReceiveFaxNow(int modemID)
         {
             if (ocx == null)
@@ -2345,7 +2345,7 @@ namespace AxVOICEOCXLib
             return ocx.ReceiveFaxNow(modemID);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.GetFaxParam
+        //Wrapper for VOICEOCXLib.VoiceOCX.GetFaxParam
         public virtual int GetFaxParam(int faxID, ref short pageNum, ref short resolution, ref short width, ref short length, ref short compression, ref short binary, ref short bitOrder, ref short ecm, ref short colorFax, ref short colorType)
         {
             if (ocx == null)
@@ -2357,7 +2357,7 @@ namespace AxVOICEOCXLib
             return ocx.GetFaxParam(faxID, ref pageNum, ref resolution, ref width, ref length, ref compression, ref binary, ref bitOrder, ref ecm, ref colorFax, ref colorType);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.OffHook
+        //Wrapper for VOICEOCXLib.VoiceOCX.OffHook
         public virtual int OffHook(int modemID)
         {
             if (ocx == null)
@@ -2367,7 +2367,7 @@ namespace AxVOICEOCXLib
             return ocx.OffHook(modemID);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.Answer
+        //Wrapper for VOICEOCXLib.VoiceOCX.Answer
         public virtual int Answer(int modemID)
         {
             if (ocx == null)
@@ -2377,7 +2377,7 @@ namespace AxVOICEOCXLib
             return ocx.Answer(modemID);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.HangUp
+        //Wrapper for VOICEOCXLib.VoiceOCX.HangUp
         public virtual int HangUp(int modemID)
         {
             if (ocx == null)
@@ -2387,7 +2387,7 @@ namespace AxVOICEOCXLib
             return ocx.HangUp(modemID);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.TerminateProcess
+        //Wrapper for VOICEOCXLib.VoiceOCX.TerminateProcess
         public virtual int TerminateProcess(int modemID)
         {
             if (ocx == null)
@@ -2397,7 +2397,7 @@ namespace AxVOICEOCXLib
             return ocx.TerminateProcess(modemID);
         }
 
-        //Wrapper for VoiceOCXLib.VoiceOCX.TestVoiceModem
+        //Wrapper for VOICEOCXLib.VoiceOCX.TestVoiceModem
         public virtual int TestVoiceModem(int modemID)
         {
             if (ocx == null)
